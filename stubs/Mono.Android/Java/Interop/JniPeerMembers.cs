@@ -1,0 +1,220 @@
+// Stand-in for the Android runtime: the member tables of a bound Java class. Members are named
+// "name.signature"; ids are looked up once per class and cached.
+using System;
+using System.Collections.Concurrent;
+using Android.Runtime;
+
+namespace Java.Interop {
+
+	public sealed class JniType {
+		readonly string name;
+		IntPtr handle;
+
+		internal JniType (string name) { this.name = name; }
+
+		public string Name => name;
+
+		public JniObjectReference PeerReference {
+			get {
+				if (handle == IntPtr.Zero) {
+					IntPtr local = Jvm.FindClass (name);
+					handle = JNIEnv.NewGlobalRef (local);
+					Jvm.DeleteLocalRef (local);
+				}
+				return new JniObjectReference (handle);
+			}
+		}
+	}
+
+	public class JniPeerMembers {
+		readonly ConcurrentDictionary<string, IntPtr> ids = new ConcurrentDictionary<string, IntPtr> ();
+
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
+		{
+			JniPeerType = new JniType (jniPeerTypeName);
+			ManagedPeerType = managedPeerType;
+			InstanceMethods = new JniInstanceMethods (this);
+			StaticMethods = new JniStaticMethods (this);
+			InstanceFields = new JniInstanceFields (this);
+			StaticFields = new JniStaticFields (this);
+		}
+
+		public JniType JniPeerType { get; }
+		public Type ManagedPeerType { get; }
+		public JniInstanceMethods InstanceMethods { get; }
+		public JniStaticMethods StaticMethods { get; }
+		public JniInstanceFields InstanceFields { get; }
+		public JniStaticFields StaticFields { get; }
+
+		internal IntPtr Class => JniPeerType.PeerReference.Handle;
+
+		// kind: 33 method, 113 static method, 94 field, 144 static field (JNIEnv table entries).
+		internal IntPtr Id (int kind, string encodedMember, out char type)
+		{
+			int dot = encodedMember.IndexOf ('.');
+			string name = encodedMember.Substring (0, dot), sig = encodedMember.Substring (dot + 1);
+			int close = sig.LastIndexOf (')');
+			type = close >= 0 ? sig [close + 1] : sig [0];
+			return ids.GetOrAdd (kind + encodedMember, _ => Jvm.MemberId (kind, Class, name, sig));
+		}
+
+		internal static IntPtr Handle (IJavaPeerable self) => self == null ? IntPtr.Zero : self.PeerReference.Handle;
+
+		// A bound object's calls are virtual; a caller's subclass of a bound class (its type is
+		// not the ThresholdType) calls this class's own method nonvirtually.
+		internal bool UsesVirtualDispatch (IJavaPeerable self)
+		{
+			return !(self is Java.Lang.Object o) || o.GetType () == o.__ThresholdType;
+		}
+	}
+
+	public sealed unsafe class JniInstanceMethods {
+		readonly JniPeerMembers m;
+
+		internal JniInstanceMethods (JniPeerMembers members) { m = members; }
+
+		JniArgumentValue Call (string id, IJavaPeerable self, JniArgumentValue* args, int mode)
+		{
+			IntPtr mid = m.Id (33, id, out char ret);
+			if (mode == 0 && !m.UsesVirtualDispatch (self))
+				mode = 1;
+			return Jvm.Call (ret, mode, JniPeerMembers.Handle (self), m.Class, mid, args);
+		}
+
+		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+		{
+			IntPtr klass = Runtime.BoundClassOf (declaringType, m);
+			IntPtr o = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jvm.Fn (27)) (Jvm.Env, klass);
+			Jvm.Check ();
+			return new JniObjectReference (o);
+		}
+
+		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			Call ("<init>." + constructorSignature, self, parameters, 1);
+		}
+
+		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0);
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).b != 0;
+		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) Call (encodedMember, self, parameters, 0).b;
+		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Call (encodedMember, self, parameters, 0).s;
+		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).s;
+		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).i;
+		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).j;
+		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).f;
+		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).d;
+		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, self, parameters, 0).l);
+
+		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters);
+		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).b != 0;
+		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).i;
+		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).j;
+		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).f;
+		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).d;
+		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (CallAbstract (encodedMember, self, parameters).l);
+
+		// Abstract and interface methods are always called virtually.
+		JniArgumentValue CallAbstract (string id, IJavaPeerable self, JniArgumentValue* args)
+		{
+			IntPtr mid = m.Id (33, id, out char ret);
+			return Jvm.Call (ret, 0, JniPeerMembers.Handle (self), m.Class, mid, args);
+		}
+
+		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1);
+		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).b != 0;
+		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).i;
+		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).j;
+		public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).d;
+		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, self, parameters, 1).l);
+	}
+
+	public sealed unsafe class JniStaticMethods {
+		readonly JniPeerMembers m;
+
+		internal JniStaticMethods (JniPeerMembers members) { m = members; }
+
+		JniArgumentValue Call (string id, JniArgumentValue* args)
+		{
+			IntPtr mid = m.Id (113, id, out char ret);
+			return Jvm.Call (ret, 2, IntPtr.Zero, m.Class, mid, args);
+		}
+
+		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
+		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).b != 0;
+		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).i;
+		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).j;
+		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).f;
+		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).d;
+		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, parameters).l);
+	}
+
+	public sealed class JniInstanceFields {
+		readonly JniPeerMembers m;
+
+		internal JniInstanceFields (JniPeerMembers members) { m = members; }
+
+		JniArgumentValue Get (string id, IJavaPeerable self)
+		{
+			IntPtr fid = m.Id (94, id, out char type);
+			return Jvm.Field (type, false, JniPeerMembers.Handle (self), m.Class, fid, default);
+		}
+
+		void Set (string id, IJavaPeerable self, JniArgumentValue value)
+		{
+			IntPtr fid = m.Id (94, id, out char type);
+			Jvm.Field (type, true, JniPeerMembers.Handle (self), m.Class, fid, value);
+		}
+
+		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (Get (encodedMember, self).l);
+		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).b != 0;
+		public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).i;
+		public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).j;
+		public float GetSingleValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).f;
+		public double GetDoubleValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).d;
+
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, new JniArgumentValue (value));
+	}
+
+	public sealed class JniStaticFields {
+		readonly JniPeerMembers m;
+
+		internal JniStaticFields (JniPeerMembers members) { m = members; }
+
+		JniArgumentValue Get (string id)
+		{
+			IntPtr fid = m.Id (144, id, out char type);
+			return Jvm.Field (type, false, IntPtr.Zero, m.Class, fid, default);
+		}
+
+		void Set (string id, JniArgumentValue value)
+		{
+			IntPtr fid = m.Id (144, id, out char type);
+			Jvm.Field (type, true, IntPtr.Zero, m.Class, fid, value);
+		}
+
+		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Get (encodedMember).l);
+		public bool GetBooleanValue (string encodedMember) => Get (encodedMember).b != 0;
+		public int GetInt32Value (string encodedMember) => Get (encodedMember).i;
+		public long GetInt64Value (string encodedMember) => Get (encodedMember).j;
+		public double GetDoubleValue (string encodedMember) => Get (encodedMember).d;
+
+		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, bool value) => Set (encodedMember, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, int value) => Set (encodedMember, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, long value) => Set (encodedMember, new JniArgumentValue (value));
+		public void SetValue (string encodedMember, double value) => Set (encodedMember, new JniArgumentValue (value));
+	}
+}
+
+namespace Android.Runtime {
+	public class XAPeerMembers : Java.Interop.JniPeerMembers {
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for Android's android.view.View: nothing is drawn; it keeps the bounds layout() gives it.
+package android.view;
+
+import android.content.Context;
+
+public class View {
+	private final Context context;
+	private int left, top, right, bottom;
+
+	public View (Context context) { this.context = context; }
+
+	public Context getContext () { return context; }
+
+	public void layout (int l, int t, int r, int b) {
+		left = l;
+		top = t;
+		right = r;
+		bottom = b;
+	}
+
+	public final int getWidth () { return right - left; }
+
+	public final int getHeight () { return bottom - top; }
+}
