@@ -1,0 +1,56 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace pdftron.PDF.Model
+{
+    // Describes a file or folder outside the local file system, known by its Uri.
+    [Register("com/pdftron/pdf/model/ExternalFileInfo", DoNotGenerateAcw = true)]
+    public class ExternalFileInfo : Java.Lang.Object
+    {
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("com/pdftron/pdf/model/ExternalFileInfo", typeof(ExternalFileInfo));
+
+        internal static IntPtr class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected ExternalFileInfo(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        [Register(".ctor", "(Landroid/net/Uri;)V", "")]
+        public unsafe ExternalFileInfo(Android.Net.Uri p0) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+            const string __id = "(Landroid/net/Uri;)V";
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : p0.Handle);
+            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), __args);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
+        }
+
+        public unsafe Android.Net.Uri Uri
+        {
+            [Register("getUri", "()Landroid/net/Uri;", "")]
+            get { return GetObject<Android.Net.Uri>(_members.InstanceMethods.InvokeVirtualObjectMethod("getUri.()Landroid/net/Uri;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+        }
+    }
+}

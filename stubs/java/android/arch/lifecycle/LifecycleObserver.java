@@ -1,0 +1,5 @@
+package android.arch.lifecycle;
+
+/** Stand-in for android.arch.lifecycle.LifecycleObserver: marks lifecycle-aware components. */
+public interface LifecycleObserver {
+}

@@ -1,0 +1,5 @@
+package android.os;
+
+/** Stand-in for android.os.Parcelable: marks objects that may travel in a Bundle. */
+public interface Parcelable {
+}

@@ -1,0 +1,15 @@
+package com.pdftron.pdf.utils;
+
+import android.content.Context;
+import com.pdftron.pdf.model.FileInfo;
+import java.util.ArrayList;
+import java.util.List;
+
+/** Stand-in for the viewer library's FileInfoManager: a list of files (recent or favourite) kept in memory. */
+public class FileInfoManager {
+    final ArrayList<FileInfo> mFiles = new ArrayList<>();
+
+    public void addFile(Context context, FileInfo file) { mFiles.remove(file); mFiles.add(0, file); }
+
+    public List<FileInfo> getFiles(Context context) { return new ArrayList<>(mFiles); }
+}
