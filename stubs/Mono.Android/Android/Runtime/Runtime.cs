@@ -43,8 +43,14 @@ namespace Android.Runtime {
 				if (t != null)
 					return t;
 			}
-			return null;
+			// Else this assembly's own binding of the class (Android's and Java's classes).
+			own ??= typeof (TypeManager).Assembly.GetTypes ()
+				.Where (t => !t.IsInterface && t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true)
+				.GroupBy (t => t.GetCustomAttribute<RegisterAttribute> (false).Name).ToDictionary (g => g.Key, g => g.First ());
+			return own.TryGetValue (javaType, out var o) ? o : null;
 		}
+
+		static Dictionary<string, Type> own;
 	}
 
 	static unsafe class Runtime {
@@ -136,8 +142,8 @@ namespace Android.Runtime {
 		}
 
 		// The managed type for a Java object: its class (or nearest superclass) as mapped by the
-		// registered packages, when that fits the wanted type; else the wanted type, or for an
-		// interface the Invoker its [Register] names.
+		// registered packages or bound in this assembly, when that fits the wanted type; else the
+		// wanted type, or for an interface the Invoker its [Register] names.
 		static Type ManagedTypeFor (IntPtr handle, Type wanted)
 		{
 			IntPtr k = JNIEnv.GetObjectClass (handle);

@@ -61,7 +61,7 @@ namespace Java.Interop {
 		internal static IntPtr Handle (IJavaPeerable self) => self == null ? IntPtr.Zero : self.PeerReference.Handle;
 
 		// A bound object's calls are virtual; a caller's subclass of a bound class (its type is
-		// not the ThresholdType) calls this class's own method nonvirtually.
+		// not the ThresholdType) calls nonvirtually.
 		internal bool UsesVirtualDispatch (IJavaPeerable self)
 		{
 			return !(self is Java.Lang.Object o) || o.GetType () == o.__ThresholdType;
@@ -75,10 +75,16 @@ namespace Java.Interop {
 
 		JniArgumentValue Call (string id, IJavaPeerable self, JniArgumentValue* args, int mode)
 		{
-			IntPtr mid = m.Id (33, id, out char ret);
-			if (mode == 0 && !m.UsesVirtualDispatch (self))
+			IntPtr mid = m.Id (33, id, out char ret), klass = m.Class;
+			if (mode == 0 && !m.UsesVirtualDispatch (self)) {
+				// Nonvirtual on the object's nearest bound class (its ThresholdClass), so that the
+				// Java override of a base class's method there is the one called.
 				mode = 1;
-			return Jvm.Call (ret, mode, JniPeerMembers.Handle (self), m.Class, mid, args);
+				klass = ((Java.Lang.Object) self).__ThresholdClass;
+				int dot = id.IndexOf ('.');
+				mid = Jvm.MethodId (klass, id.Substring (0, dot), id.Substring (dot + 1));
+			}
+			return Jvm.Call (ret, mode, JniPeerMembers.Handle (self), klass, mid, args);
 		}
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)

@@ -1,0 +1,15 @@
+package android.widget;
+
+import android.content.Context;
+import android.view.View;
+
+/** Stand-in for android.widget.TextView: keeps its text. */
+public class TextView extends View {
+    CharSequence mText = "";
+
+    public TextView(Context context) { super(context); }
+
+    public CharSequence getText() { return mText; }
+
+    public void setText(CharSequence text) { mText = text == null ? "" : text.toString(); }
+}
