@@ -39,7 +39,6 @@ namespace Android.OS {
 			}
 		}
 
-		public bool ContainsKey (string key) => Get ("containsKey.(Ljava/lang/String;)Z", key).b != 0;
 		public int GetInt (string key) => Get ("getInt.(Ljava/lang/String;)I", key).i;
 		public bool GetBoolean (string key) => Get ("getBoolean.(Ljava/lang/String;)Z", key).b != 0;
 		public string GetString (string key) => JNIEnv.GetString (Get ("getString.(Ljava/lang/String;)Ljava/lang/String;", key).l, JniHandleOwnership.TransferLocalRef);

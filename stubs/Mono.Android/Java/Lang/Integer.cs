@@ -15,16 +15,6 @@ namespace Java.Lang {
 
 		protected Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register (".ctor", "(I)V", "")]
-		public unsafe Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			JniArgumentValue* args = stackalloc JniArgumentValue [1];
-			args [0] = new JniArgumentValue (value);
-			var r = _members.InstanceMethods.StartCreateInstance ("(I)V", GetType (), args);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("(I)V", this, args);
-		}
-
 		public unsafe int IntValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("intValue.()I", this, null);
 	}
 }

@@ -8,7 +8,6 @@ import java.util.HashMap;
 public final class Bundle {
     final HashMap<String, Object> mMap = new HashMap<>();
 
-    public boolean containsKey(String key) { return mMap.containsKey(key); }
 
     public void putInt(String key, int value) { mMap.put(key, value); }
 
