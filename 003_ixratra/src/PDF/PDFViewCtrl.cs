@@ -568,6 +568,22 @@ namespace ixratra.PDF {
 				cb_getCurCanvasId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetCurCanvasId);
 			return cb_getCurCanvasId;
 		}
+
+		static int n_GetCurCanvasId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::ixratra.PDF.PDFViewCtrl __this = global::Java.Lang.Object.GetObject<global::ixratra.PDF.PDFViewCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.CurCanvasId;
+		}
 #pragma warning restore 0169
+
+		public virtual unsafe int CurCanvasId {
+			[global::Android.Runtime.Register ("getCurCanvasId", "()I", "GetGetCurCanvasIdHandler")]
+			get {
+				const string __id = "getCurCanvasId.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/PDFViewCtrl", typeof (PDFViewCtrl));
 	}
 }

@@ -99,7 +99,7 @@ namespace ixratra.PDF {
 
 			const string __id = "()V";
 			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 

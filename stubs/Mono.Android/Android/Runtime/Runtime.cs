@@ -6,10 +6,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using Android.Runtime;
 using Java.Interop;
 
-namespace Android.Runtime {
+namespace Java.Interop {
 
+	// In Java.Interop, as in Xamarin.Android, where the generated __TypeRegistrations find it.
 	public static class TypeManager {
 		static readonly List<(string Package, Converter<string, Type> Lookup)> packages = new List<(string, Converter<string, Type>)> ();
 
@@ -52,6 +54,9 @@ namespace Android.Runtime {
 
 		static Dictionary<string, Type> own;
 	}
+}
+
+namespace Android.Runtime {
 
 	static unsafe class Runtime {
 		static readonly Dictionary<int, List<Java.Lang.Object>> peers = new Dictionary<int, List<Java.Lang.Object>> ();
