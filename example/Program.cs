@@ -27,6 +27,17 @@ picker.LocalFolder += (s, e) => Console.WriteLine ($"picked folder: request {e.P
 picker.OnCreate (null);
 ((Android.Support.V7.App.AlertDialog) picker.OnCreateDialog (null)).GetButton (Android.Content.DialogInterface.ButtonPositive).PerformClick ();
 
+// 003: a document with a two-level outline and a link to a URI; print the outline and the link's action.
+var pdf = new ixratra.PDF.PDFDoc ();
+var intro = ixratra.PDF.Bookmark.Create (pdf, "Introduction");
+intro.AddChild ("Scope");
+intro.AddNext ("Usage").AddChild ("Examples");
+var link = ixratra.PDF.Annots.Link.Create (pdf, new ixratra.PDF.Rect (72, 700, 300, 720), ixratra.PDF.Action.CreateURI (pdf, "https://example.com"));
+for (var b = intro; b != null; b = b.Next)
+	for (var c = b; c != null; c = c == b ? b.FirstChild : c.Next)
+		Console.WriteLine (new string (' ', 2 * c.Indent) + c.Title);
+Console.WriteLine ($"link action: type {link.Action.Type} (URI is {ixratra.PDF.Action.EURI})");
+
 class PrintFiltered : Java.Lang.Object, FileListFilter.IFilterPublishListener {
 	public void OnFilterResultsPublished (IList files, int code) =>
 		Console.WriteLine ($"filter \"o\": code {code}, files {string.Join (", ", files.Cast<FileInfo> ().Select (f => f.File.Name))}");
