@@ -1,3 +1,4 @@
+// Stand-in for Android's android.app.Dialog: nothing is drawn; it keeps the state its methods set.
 package android.app;
 
 import android.content.Context;

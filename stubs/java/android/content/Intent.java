@@ -1,3 +1,4 @@
+// Stand-in for Android's android.content.Intent: its component, data and extras.
 package android.content;
 
 import android.net.Uri;

@@ -1,3 +1,4 @@
+// Stand-in for Android's android.os.Bundle: values kept by key.
 package android.os;
 
 import java.io.Serializable;

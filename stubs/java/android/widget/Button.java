@@ -1,3 +1,4 @@
+// Stand-in for Android's android.widget.Button: nothing is drawn; it keeps the state its methods set.
 package android.widget;
 
 import android.content.Context;

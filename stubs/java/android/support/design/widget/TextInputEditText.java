@@ -1,3 +1,4 @@
+// Stand-in for Android's android.support.design.widget.TextInputEditText: nothing is drawn; it keeps the state its methods set.
 package android.support.design.widget;
 
 import android.content.Context;

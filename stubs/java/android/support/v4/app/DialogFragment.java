@@ -1,3 +1,4 @@
+// Stand-in for Android's android.support.v4.app.DialogFragment: nothing is drawn; it keeps the state its methods set.
 package android.support.v4.app;
 
 import android.app.Dialog;

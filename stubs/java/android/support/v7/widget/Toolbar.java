@@ -1,3 +1,4 @@
+// Stand-in for Android's android.support.v7.widget.Toolbar: nothing is drawn; it keeps the state its methods set.
 package android.support.v7.widget;
 
 import android.content.Context;

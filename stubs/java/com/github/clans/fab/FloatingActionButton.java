@@ -1,3 +1,4 @@
+// Stand-in for the floating-action-button library's com.github.clans.fab.FloatingActionButton: nothing is drawn.
 package com.github.clans.fab;
 
 import android.content.Context;

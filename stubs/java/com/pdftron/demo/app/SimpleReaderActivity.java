@@ -1,3 +1,4 @@
+// Stand-in for the bound Java library's com.pdftron.demo.app.SimpleReaderActivity, doing its work in memory from what it is handed.
 package com.pdftron.demo.app;
 
 import android.content.Context;

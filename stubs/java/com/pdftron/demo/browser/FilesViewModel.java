@@ -1,3 +1,4 @@
+// Stand-in for the bound Java library's com.pdftron.demo.browser.FilesViewModel, doing its work in memory from what it is handed.
 package com.pdftron.demo.browser;
 
 import com.pdftron.pdf.model.FileInfo;

@@ -1,3 +1,4 @@
+// Stand-in for the bound Java library's com.pdftron.pdf.config.ViewerConfig, doing its work in memory from what it is handed.
 package com.pdftron.pdf.config;
 
 import android.os.Parcelable;

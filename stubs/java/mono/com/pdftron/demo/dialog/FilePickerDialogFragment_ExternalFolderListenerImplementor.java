@@ -1,3 +1,5 @@
+// Stand-in for the Java class that Android's build generates for a C# listener implementor
+// (mono.com.pdftron.demo.dialog.FilePickerDialogFragment_ExternalFolderListenerImplementor): it hands each call to the runtime's dispatch, mono.android.Runtime.invoke.
 package mono.com.pdftron.demo.dialog;
 
 import com.pdftron.demo.dialog.FilePickerDialogFragment;
