@@ -19,11 +19,4 @@ namespace Android.Content {
 		{
 		}
 	}
-
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	internal sealed class ContextInvoker : Context {
-		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-	}
 }

@@ -15,14 +15,6 @@ namespace Android.OS {
 
 		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		[Register (".ctor", "()V", "")]
-		public unsafe Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
-
 		// Calls the getter id with the key; the letter ending id (Z, I or an object) tells the result.
 		unsafe JniArgumentValue Get (string id, string key)
 		{

@@ -40,15 +40,5 @@ namespace Android.Views {
 			__args [3] = new JniArgumentValue (b);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("layout.(IIII)V", this, __args);
 		}
-
-		public unsafe int Width {
-			[Register ("getWidth", "()I", "")]
-			get { return _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null); }
-		}
-
-		public unsafe int Height {
-			[Register ("getHeight", "()I", "")]
-			get { return _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null); }
-		}
 	}
 }

@@ -10,8 +10,4 @@ public final class Rect {
 		this.right = right;
 		this.bottom = bottom;
 	}
-
-	public int width () { return right - left; }
-
-	public int height () { return bottom - top; }
 }

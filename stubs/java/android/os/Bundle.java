@@ -1,7 +1,6 @@
 // Stand-in for Android's android.os.Bundle: values kept by key.
 package android.os;
 
-import java.io.Serializable;
 import java.util.ArrayList;
 import java.util.HashMap;
 
@@ -25,10 +24,6 @@ public final class Bundle {
     public void putParcelable(String key, Parcelable value) { mMap.put(key, value); }
 
     public <T extends Parcelable> T getParcelable(String key) { @SuppressWarnings("unchecked") T v = (T) mMap.get(key); return v; }
-
-    public void putSerializable(String key, Serializable value) { mMap.put(key, value); }
-
-    public Serializable getSerializable(String key) { return (Serializable) mMap.get(key); }
 
     public void putIntegerArrayList(String key, ArrayList<Integer> value) { mMap.put(key, value); }
 

@@ -4,12 +4,9 @@ package android.view;
 import android.content.Context;
 
 public class View {
-	private final Context context;
 	private int left, top, right, bottom;
 
-	public View (Context context) { this.context = context; }
-
-	public Context getContext () { return context; }
+	public View (Context context) {}
 
 	public void layout (int l, int t, int r, int b) {
 		left = l;

@@ -7,7 +7,5 @@ import android.util.AttributeSet;
 public abstract class ViewGroup extends View {
 	public ViewGroup (Context context) { super (context); }
 
-	public ViewGroup (Context context, AttributeSet attrs) { super (context); }
-
 	public ViewGroup (Context context, AttributeSet attrs, int defStyle) { super (context); }
 }

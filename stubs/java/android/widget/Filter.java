@@ -5,7 +5,6 @@ public abstract class Filter {
     /** Stand-in for android.widget.Filter.FilterResults. */
     public static class FilterResults {
         public Object values;
-        public int count;
     }
 
     protected abstract FilterResults performFiltering(CharSequence constraint);

@@ -15,10 +15,9 @@ public class Toolbar extends ViewGroup {
 
     static class Item implements MenuItem {
         final int mId;
-        final CharSequence mTitle;
         boolean mChecked;
 
-        Item(int id, CharSequence title) { mId = id; mTitle = title; }
+        Item(int id) { mId = id; }
 
         public int getItemId() { return mId; }
 
@@ -28,7 +27,7 @@ public class Toolbar extends ViewGroup {
     final ArrayList<MenuItem> mItems = new ArrayList<>();
     final Menu mMenu = new Menu() {
         public MenuItem add(int groupId, int itemId, int order, CharSequence title) {
-            MenuItem item = new Item(itemId, title);
+            MenuItem item = new Item(itemId);
             mItems.add(item);
             return item;
         }

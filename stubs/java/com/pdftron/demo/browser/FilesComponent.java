@@ -22,13 +22,11 @@ public class FilesComponent implements LifecycleObserver {
     public enum UserUiUpdateEvent { FILTER, REFETCH, REFRESH, SEARCH, SORT }
 
     final FilesViewModel mViewModel;
-    final FilesUiEventBus mEventBus;
     Comparator<FileInfo> mComparator;
     boolean mGridMode;
 
     public FilesComponent(Context context, FilesViewModel viewModel, FilesUiEventBus eventBus, Comparator<FileInfo> comparator) {
         mViewModel = viewModel;
-        mEventBus = eventBus;
         mComparator = comparator;
     }
 

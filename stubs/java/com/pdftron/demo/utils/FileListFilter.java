@@ -71,7 +71,6 @@ public class FileListFilter extends Filter {
         }
         FilterResults results = new FilterResults();
         results.values = found;
-        results.count = found.size();
         return results;
     }
 
