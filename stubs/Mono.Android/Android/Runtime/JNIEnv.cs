@@ -10,11 +10,7 @@ namespace Android.Runtime {
 	public struct JValue {
 		[FieldOffset (0)] internal JniArgumentValue v;
 
-		public JValue (bool value) { v = new JniArgumentValue (value); }
 		public JValue (int value) { v = new JniArgumentValue (value); }
-		public JValue (long value) { v = new JniArgumentValue (value); }
-		public JValue (float value) { v = new JniArgumentValue (value); }
-		public JValue (double value) { v = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { v = new JniArgumentValue (value); }
 		public JValue (IJavaObject value) { v = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
@@ -242,11 +238,6 @@ namespace Android.Runtime {
 			Jvm.Check ();
 			Release (array_ptr, transfer);
 			return r;
-		}
-
-		public static T [] GetArray<T> (IntPtr array_ptr)
-		{
-			return (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 		}
 	}
 }

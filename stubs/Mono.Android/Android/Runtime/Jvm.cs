@@ -152,14 +152,6 @@ namespace Android.Runtime {
 			return Call ('L', 0, self, IntPtr.Zero, m, args).l;
 		}
 
-		public static IntPtr CallStaticObject (string klass, string name, string sig, JniArgumentValue* args)
-		{
-			IntPtr k = FindClass (klass);
-			var r = Call ('L', 2, IntPtr.Zero, k, StaticMethodId (k, name, sig), args).l;
-			DeleteLocalRef (k);
-			return r;
-		}
-
 		// Calls a method: mode 0 virtual, 1 nonvirtual, 2 static. The return type is the
 		// signature's letter (V Z B C S I J F D, L for objects and arrays).
 		public static JniArgumentValue Call (char ret, int mode, IntPtr self, IntPtr klass, IntPtr id, JniArgumentValue* args)

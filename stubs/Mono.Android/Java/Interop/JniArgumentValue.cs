@@ -31,8 +31,6 @@ namespace Java.Interop {
 		public IntPtr Handle { get; }
 
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
-
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public interface IJavaPeerable : IDisposable {

@@ -102,22 +102,15 @@ namespace Java.Interop {
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).b != 0;
-		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) Call (encodedMember, self, parameters, 0).b;
-		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (char) Call (encodedMember, self, parameters, 0).s;
-		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).s;
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).i;
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).j;
-		public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).f;
 		public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 0).d;
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, self, parameters, 0).l);
 
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).b != 0;
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).i;
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).j;
 		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).f;
-		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => CallAbstract (encodedMember, self, parameters).d;
-		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (CallAbstract (encodedMember, self, parameters).l);
 
 		// Abstract and interface methods are always called virtually.
 		JniArgumentValue CallAbstract (string id, IJavaPeerable self, JniArgumentValue* args)
@@ -126,12 +119,7 @@ namespace Java.Interop {
 			return Jvm.Call (ret, 0, JniPeerMembers.Handle (self), m.Class, mid, args);
 		}
 
-		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1);
-		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).b != 0;
 		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).i;
-		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).j;
-		public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Call (encodedMember, self, parameters, 1).d;
-		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, self, parameters, 1).l);
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -146,11 +134,7 @@ namespace Java.Interop {
 		}
 
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).b != 0;
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).i;
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).j;
 		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).f;
-		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters).d;
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Call (encodedMember, parameters).l);
 	}
 
@@ -175,15 +159,12 @@ namespace Java.Interop {
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).b != 0;
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).i;
 		public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).j;
-		public float GetSingleValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).f;
 		public double GetDoubleValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self).d;
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, new JniArgumentValue (value));
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, new JniArgumentValue (value));
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, new JniArgumentValue (value));
 		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, new JniArgumentValue (value));
-		public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, new JniArgumentValue (value));
-		public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, new JniArgumentValue (value));
 	}
 
 	public sealed class JniStaticFields {
@@ -204,16 +185,9 @@ namespace Java.Interop {
 		}
 
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Get (encodedMember).l);
-		public bool GetBooleanValue (string encodedMember) => Get (encodedMember).b != 0;
 		public int GetInt32Value (string encodedMember) => Get (encodedMember).i;
-		public long GetInt64Value (string encodedMember) => Get (encodedMember).j;
-		public double GetDoubleValue (string encodedMember) => Get (encodedMember).d;
 
-		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, new JniArgumentValue (value));
-		public void SetValue (string encodedMember, bool value) => Set (encodedMember, new JniArgumentValue (value));
 		public void SetValue (string encodedMember, int value) => Set (encodedMember, new JniArgumentValue (value));
-		public void SetValue (string encodedMember, long value) => Set (encodedMember, new JniArgumentValue (value));
-		public void SetValue (string encodedMember, double value) => Set (encodedMember, new JniArgumentValue (value));
 	}
 }
 

@@ -121,11 +121,8 @@ namespace Java.Lang {
 		public Throwable (string javaClassName, string message) : base (message == null ? javaClassName : javaClassName + ": " + message)
 		{
 			JavaClassName = javaClassName;
-			JavaMessage = message;
 		}
 
 		public string JavaClassName { get; }
-
-		public string JavaMessage { get; }
 	}
 }
