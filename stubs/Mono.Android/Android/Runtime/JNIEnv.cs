@@ -116,10 +116,11 @@ namespace Android.Runtime {
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] parms)
 		{
 			IntPtr k = FindClass (jniClassName);
-			IntPtr o = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jvm.Fn (27)) (Jvm.Env, k);
-			DeleteLocalRef (k);
-			Jvm.Check ();
-			return o;
+			try {
+				return Jvm.AllocObject (k);
+			} finally {
+				DeleteLocalRef (k);
+			}
 		}
 
 		public static IntPtr StartCreateInstance (Type type, string signature, params JValue [] parms)

@@ -141,6 +141,13 @@ namespace Android.Runtime {
 			}
 		}
 
+		public static IntPtr AllocObject (IntPtr klass)
+		{
+			IntPtr o = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (27)) (Env, klass);
+			Check ();
+			return o;
+		}
+
 		public static IntPtr MethodId (IntPtr klass, string name, string sig) => MemberId (33, klass, name, sig);
 		public static IntPtr StaticMethodId (IntPtr klass, string name, string sig) => MemberId (113, klass, name, sig);
 

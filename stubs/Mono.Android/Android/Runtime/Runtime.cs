@@ -91,14 +91,13 @@ namespace Android.Runtime {
 				?.Invoke (null, null);
 		}
 
+		static readonly JniPeerMembers system = new JniPeerMembers ("java/lang/System", typeof (object));
+
 		static int IdentityHash (IntPtr handle)
 		{
 			var a = stackalloc JniArgumentValue [1];
 			a [0] = new JniArgumentValue (handle);
-			IntPtr k = Jvm.FindClass ("java/lang/System");
-			var r = Jvm.Call ('I', 2, IntPtr.Zero, k, Jvm.StaticMethodId (k, "identityHashCode", "(Ljava/lang/Object;)I"), a).i;
-			Jvm.DeleteLocalRef (k);
-			return r;
+			return Jvm.Call ('I', 2, IntPtr.Zero, system.Class, system.Id (113, "identityHashCode.(Ljava/lang/Object;)I", out _), a).i;
 		}
 
 		internal static void AddPeer (Java.Lang.Object peer)
@@ -121,12 +120,9 @@ namespace Android.Runtime {
 
 		internal static Java.Lang.Object PeekPeer (IntPtr handle, Type type)
 		{
-			List<Java.Lang.Object> list;
+			int h = IdentityHash (handle);
 			lock (peers)
-				if (!peers.TryGetValue (IdentityHash (handle), out list))
-					return null;
-			lock (peers)
-				return list.FirstOrDefault (p => p.Handle != IntPtr.Zero && type.IsInstanceOfType (p) && JNIEnv.IsSameObject (p.Handle, handle));
+				return !peers.TryGetValue (h, out var list) ? null : list.FirstOrDefault (p => p.Handle != IntPtr.Zero && type.IsInstanceOfType (p) && JNIEnv.IsSameObject (p.Handle, handle));
 		}
 
 		internal static string JniNameOf (Type type)

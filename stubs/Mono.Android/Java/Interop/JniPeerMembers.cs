@@ -89,10 +89,7 @@ namespace Java.Interop {
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
-			IntPtr klass = Runtime.BoundClassOf (declaringType, m);
-			IntPtr o = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Jvm.Fn (27)) (Jvm.Env, klass);
-			Jvm.Check ();
-			return new JniObjectReference (o);
+			return new JniObjectReference (Jvm.AllocObject (Runtime.BoundClassOf (declaringType, m)));
 		}
 
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
