@@ -19,15 +19,14 @@ namespace Java.Interop {
 		static string[] package_com_pdftron_demo_utils_mappings;
 		static string[] package_com_pdftron_demo_viewmodel_mappings;
 		static string[] package_com_pdftron_demo_widget_mappings;
-		static string[] package_com_pdftron_pdf_model_mappings;
 
 		public static void RegisterPackages ()
 		{
 			// The two arrays are matched by position: the lookup at index n serves the package at
 			// index n, so adding a package means inserting into both at the same place.
 			TypeManager.RegisterPackages (
-				new string[]{"com/pdftron/demo","com/pdftron/demo/app","com/pdftron/demo/browser","com/pdftron/demo/dialog","com/pdftron/demo/model","com/pdftron/demo/utils","com/pdftron/demo/viewmodel","com/pdftron/demo/widget","com/pdftron/pdf/model"},
-				new Converter<string, System.Type>[]{lookup_com_pdftron_demo_package,lookup_com_pdftron_demo_app_package,lookup_com_pdftron_demo_browser_package,lookup_com_pdftron_demo_dialog_package,lookup_com_pdftron_demo_model_package,lookup_com_pdftron_demo_utils_package,lookup_com_pdftron_demo_viewmodel_package,lookup_com_pdftron_demo_widget_package,lookup_com_pdftron_pdf_model_package}
+				new string[]{"com/pdftron/demo","com/pdftron/demo/app","com/pdftron/demo/browser","com/pdftron/demo/dialog","com/pdftron/demo/model","com/pdftron/demo/utils","com/pdftron/demo/viewmodel","com/pdftron/demo/widget"},
+				new Converter<string, System.Type>[]{lookup_com_pdftron_demo_package,lookup_com_pdftron_demo_app_package,lookup_com_pdftron_demo_browser_package,lookup_com_pdftron_demo_dialog_package,lookup_com_pdftron_demo_model_package,lookup_com_pdftron_demo_utils_package,lookup_com_pdftron_demo_viewmodel_package,lookup_com_pdftron_demo_widget_package}
 			);
 		}
 
@@ -187,17 +186,6 @@ namespace Java.Interop {
 				};
 			}
 			return Lookup (package_com_pdftron_demo_widget_mappings, klass);
-		}
-
-		static System.Type lookup_com_pdftron_pdf_model_package (string klass)
-		{
-			if (package_com_pdftron_pdf_model_mappings == null) {
-				package_com_pdftron_pdf_model_mappings = new string[]{
-					"com/pdftron/pdf/model/ExternalFileInfo:pdftron.PDF.Model.ExternalFileInfo",
-					"com/pdftron/pdf/model/FileInfo:pdftron.PDF.Model.FileInfo",
-				};
-			}
-			return Lookup (package_com_pdftron_pdf_model_mappings, klass);
 		}
 	}
 }

@@ -45,14 +45,26 @@ namespace Java.Interop {
 				if (t != null)
 					return t;
 			}
-			// Else this assembly's own binding of the class (Android's and Java's classes).
-			own ??= typeof (TypeManager).Assembly.GetTypes ()
-				.Where (t => !t.IsInterface && t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true)
-				.GroupBy (t => t.GetCustomAttribute<RegisterAttribute> (false).Name).ToDictionary (g => g.Key, g => g.First ());
-			return own.TryGetValue (javaType, out var o) ? o : null;
+			// Else the class's binding in an assembly that uses this runtime, as the bound types'
+			// [Register] attributes name it.
+			lock (bound)
+				return bound.TryGetValue (javaType, out var o) ? o : null;
 		}
 
-		static Dictionary<string, Type> own;
+		static readonly Dictionary<string, Type> bound = new Dictionary<string, Type> ();
+
+		internal static void AddBindings (Assembly a)
+		{
+			var runtime = typeof (TypeManager).Assembly;
+			if (a != runtime && !a.GetReferencedAssemblies ().Any (r => r.Name == runtime.GetName ().Name))
+				return;
+			foreach (var t in a.GetTypes ()) {
+				var r = t.GetCustomAttribute<RegisterAttribute> (false);
+				if (!t.IsInterface && r?.DoNotGenerateAcw == true)
+					lock (bound)
+						bound.TryAdd (r.Name, t);
+			}
+		}
 	}
 }
 
@@ -86,6 +98,7 @@ namespace Android.Runtime {
 			lock (registered)
 				if (!registered.Add (a))
 					return;
+			TypeManager.AddBindings (a);
 			a.GetType ("Java.Interop.__TypeRegistrations", false)
 				?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
 				?.Invoke (null, null);
@@ -143,7 +156,7 @@ namespace Android.Runtime {
 		}
 
 		// The managed type for a Java object: its class (or nearest superclass) as mapped by the
-		// registered packages or bound in this assembly, when that fits the wanted type; else the
+		// registered packages or bound in an assembly, when that fits the wanted type; else the
 		// wanted type, or for an interface the Invoker its [Register] names.
 		static Type ManagedTypeFor (IntPtr handle, Type wanted)
 		{
