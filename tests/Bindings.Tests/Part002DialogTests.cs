@@ -34,6 +34,7 @@ namespace Bindings.Tests {
 			public void Save (string path) => SaveLastAccessLocation (false, ViewModeLocal, path);
 			public pdftron.PDF.Tools.Utils.FileInfoManager Recent => RecentFilesManager;
 			public pdftron.PDF.Tools.Utils.FileInfoManager Favorites => FavoriteFilesManager;
+			public IDictionary Counts { get => MSelectedFoldersToFileCount; set => MSelectedFoldersToFileCount = value; }
 		}
 
 		class Merge : MergeDialogFragment {
@@ -107,11 +108,16 @@ namespace Bindings.Tests {
 			p.Click (1);
 			p.Click (3);
 			p.Click (3);
+			p.Choose (Info (dir, "c.pdf"));
+			p.Choose (Info (dir, "c.pdf")); // chosen again, though by another FileInfo: no longer chosen
 			p.Choose (Info (dir, "b.txt"));
 			Assert.False (p.Takes (Info (dir, "sub")));
 			Confirm (p);
 			Assert.Equal (5, got.P0);
 			Assert.Equal (new [] { "a.pdf", "b.txt" }, got.P1.Select (f => f.File.Name));
+			Assert.Equal (2, ((Java.Lang.Integer) p.Counts [dir]).IntValue ());
+			p.Counts = new Dictionary<string, int> { [dir] = 3 };
+			Assert.Equal (3, ((Java.Lang.Integer) p.Counts [dir]).IntValue ());
 		}
 
 		[Fact]
@@ -167,6 +173,7 @@ namespace Bindings.Tests {
 			var p = new Picker (FilePickerDialogFragment.BuildBundle (1, 0, new JFile (dir), null, null, false));
 			Assert.Equal (new [] { "sub", "a.pdf", "b.txt", "c.pdf" }, p.Names);
 			p.Recent.AddFile (null, Info (dir, "c.pdf"));
+			p.Recent.AddFile (null, Info (dir, "c.pdf")); // the same file again: listed once
 			p.Favorites.AddFile (null, Info (dir, "a.pdf"));
 			Assert.True (p.OnMenuItemClick (new Item (FilePickerDialogFragment.ViewModeRecent)));
 			Assert.Equal (new [] { "c.pdf" }, p.Names);
@@ -195,8 +202,9 @@ namespace Bindings.Tests {
 		{
 			string dir = Dir ();
 			File.WriteAllText (Path.Combine (dir, "d.pdf"), "d");
-			var args = MergeDialogFragment.NewInstance (new List<FileInfo> { Info (dir, "a.pdf"), Info (dir, "b.txt"), Info (dir, "gone.pdf") }, 7).Arguments;
-			Assert.Equal ((7, Path.Combine (dir, "gone.pdf"), "b.txt", 2), (args.GetInt (Merge.Screen), args.GetStringArrayList (Merge.Paths) [2],
+			File.WriteAllText (Path.Combine (dir, "b"), "b"); // a non-PDF whose name is shorter than a temporary file's prefix
+			var args = MergeDialogFragment.NewInstance (new List<FileInfo> { Info (dir, "a.pdf"), Info (dir, "b"), Info (dir, "gone.pdf") }, 7).Arguments;
+			Assert.Equal ((7, Path.Combine (dir, "gone.pdf"), "b", 2), (args.GetInt (Merge.Screen), args.GetStringArrayList (Merge.Paths) [2],
 				args.GetStringArrayList (Merge.Names) [1], args.GetIntegerArrayList (Merge.Types) [0].IntValue ()));
 			var m = new Merge (args);
 			Assert.Equal ((2, 1), (m.Files.Count, m.Invalid));
@@ -208,7 +216,7 @@ namespace Bindings.Tests {
 			var picker = Assert.IsType<FilePickerDialogFragment> (DialogFragment.Shown);
 			picker.OnCreate (null);
 			typeof (FilePickerDialogFragment).GetMethod ("HandleItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.Invoke (picker, new object [] { null, null, 4, 0L });
+				.Invoke (picker, new object [] { null, null, 5, 0L });
 			Confirm (picker);
 			Assert.Null (DialogFragment.Shown);
 			Assert.Equal ("d.pdf", ((FileInfo) m.Files [3]).File.Name);
@@ -223,7 +231,7 @@ namespace Bindings.Tests {
 			Assert.Equal ("joined", done.Name);
 			Assert.Equal (new [] { "c.pdf", "d.pdf" }, done.Files.Skip (1).Select (f => f.File.Name));
 			Assert.Equal (done.Temp.Single ().File.AbsolutePath, done.Files [0].File.AbsolutePath);
-			Assert.Equal ("b.txt", File.ReadAllText (done.Files [0].File.AbsolutePath));
+			Assert.Equal ("b", File.ReadAllText (done.Files [0].File.AbsolutePath));
 		}
 	}
 }

@@ -126,10 +126,10 @@ public class Part002FilesTests
     [Fact]
     public void D4_FilterHandsTheListenerTheMatchingFilesOfEnabledTypes()
     {
-        var (listener, filter) = Filter("Report.pdf", "notes.docx", "photo.png", "report.txt");
+        var (listener, filter) = Filter("Report.pdf", "notes.docx", "photo.png", "report.txt", "pdf");
         filter.InvokeFilter("REP");
         listener.Got(FileListFilter.FilterResultSuccess, "Report.pdf");
-        filter.InvokeFilter(""); // an empty text keeps every file of an enabled type
+        filter.InvokeFilter(""); // an empty text keeps every file of an enabled type; a name without extension has none
         listener.Got(FileListFilter.FilterResultSuccess, "Report.pdf", "notes.docx", "photo.png");
     }
 

@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime: copies a .NET list into a new java.util.ArrayList, and a Java
 // collection back into a .NET list. Elements convert as string <-> java.lang.String and peer <->
-// its Java object; other Java objects come back as their managed peers.
+// its Java object, a boxed primitive goes as its Java box; other Java objects come back as their
+// managed peers.
 using System;
 using System.Collections;
 
@@ -22,7 +23,8 @@ namespace Android.Runtime {
 		{
 			var args = stackalloc Java.Interop.JniArgumentValue [values.Length];
 			for (int i = 0; i < values.Length; i++)
-				args [i] = new Java.Interop.JniArgumentValue (values [i] is string s ? JNIEnv.NewString (s) : JNIEnv.ToLocalJniHandle ((IJavaObject) values [i]));
+				args [i] = new Java.Interop.JniArgumentValue (values [i] is string s ? JNIEnv.NewString (s)
+					: values [i] is null or IJavaObject ? JNIEnv.ToLocalJniHandle ((IJavaObject) values [i]) : Runtime.Box (values [i]));
 			IntPtr k = JNIEnv.GetObjectClass (self);
 			try {
 				var r = Jvm.Call (sig [sig.Length - 1] == 'Z' ? 'Z' : 'L', 0, self, IntPtr.Zero, Jvm.MethodId (k, name, sig), args);

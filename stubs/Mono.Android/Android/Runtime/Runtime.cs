@@ -128,7 +128,7 @@ namespace Android.Runtime {
 			int h = IdentityHash (handle);
 			lock (peers)
 				if (peers.TryGetValue (h, out var list))
-					list.Remove (peer);
+					list.RemoveAll (p => ReferenceEquals (p, peer));
 		}
 
 		internal static Java.Lang.Object PeekPeer (IntPtr handle, Type type)
@@ -320,7 +320,7 @@ namespace Android.Runtime {
 			};
 		}
 
-		static IntPtr Box (object value)
+		internal static IntPtr Box (object value)
 		{
 			var b = boxes [value.GetType ()];
 			var a = stackalloc JniArgumentValue [1];

@@ -333,7 +333,7 @@ public class FilePickerDialogFragment extends DialogFragment implements Toolbar.
     }
 
     protected void adjustItemChoices(int position, FileInfo file) {
-        if (!mSelectedFiles.remove(file)) {
+        if (!mSelectedFiles.removeIf(o -> o instanceof FileInfo && ((FileInfo) o).getAbsolutePath().equals(file.getAbsolutePath()))) {
             if (mMultipleFilesListener == null)
                 mSelectedFiles.clear();
             mSelectedFiles.add(file);

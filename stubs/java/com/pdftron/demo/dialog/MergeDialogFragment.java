@@ -138,7 +138,7 @@ public class MergeDialogFragment extends DialogFragment implements Toolbar.OnMen
 
     FileInfo tempPdf(FileInfo file) {
         try {
-            File temp = File.createTempFile(file.getFileName(), ".pdf");
+            File temp = File.createTempFile("merge_" + file.getFileName(), ".pdf");
             Files.copy(file.getFile().toPath(), temp.toPath(), StandardCopyOption.REPLACE_EXISTING);
             FileInfo info = new FileInfo(file.getType(), temp);
             mTempFileList.add(info);

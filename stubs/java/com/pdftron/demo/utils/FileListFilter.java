@@ -47,6 +47,7 @@ public class FileListFilter extends Filter {
     }
 
     static int fileType(String name) {
+        if (name.lastIndexOf('.') < 0) return -1;
         for (int t = 0; t < EXTENSIONS.size(); t++)
             if (EXTENSIONS.get(t).contains(name.substring(name.lastIndexOf('.') + 1))) return t;
         return -1;

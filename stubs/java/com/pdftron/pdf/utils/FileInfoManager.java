@@ -10,7 +10,7 @@ import java.util.List;
 public class FileInfoManager {
     final ArrayList<FileInfo> mFiles = new ArrayList<>();
 
-    public void addFile(Context context, FileInfo file) { mFiles.remove(file); mFiles.add(0, file); }
+    public void addFile(Context context, FileInfo file) { mFiles.removeIf(f -> f.getAbsolutePath().equals(file.getAbsolutePath())); mFiles.add(0, file); }
 
     public List<FileInfo> getFiles(Context context) { return new ArrayList<>(mFiles); }
 }
