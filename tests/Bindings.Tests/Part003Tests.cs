@@ -24,7 +24,7 @@ public class Part003Tests
     {
         string path = Path.GetTempFileName();
         File.WriteAllText(path, Pdf);
-        var docs = new[] { new SDFDoc(path), new SDFDoc(Bytes(Pdf)), new SDFDoc(new MemoryStream(Bytes(Pdf))), new SDFDoc(new MemoryStream(Bytes(Pdf)), 3) };
+        var docs = new[] { new SDFDoc(path), new SDFDoc(Bytes(Pdf)), new SDFDoc(new MemoryStream(Bytes(Pdf))), new SDFDoc(new MemoryStream(Bytes(Pdf)), 3), new SDFDoc(new MemoryStream(Bytes(Pdf)), 0) };
         foreach (var d in docs)
             Assert.Equal(("%PDF-1.4", 3L, true, false, false), (d.Header, d.XRefSize(), d.IsLinearized, d.HasRepairedXRef, d.IsModified));
         Assert.Equal((path, ""), (docs[0].FileName, docs[1].FileName));
@@ -59,6 +59,7 @@ public class Part003Tests
         Assert.True(Locked().InitSecurityHandler(new Java.IO.File("1234")));
         Assert.False(Locked().InitSecurityHandler(null));
         Assert.True(new SDFDoc().InitSecurityHandler());
+        Assert.True(new SDFDoc(Encoding.UTF8.GetBytes("%PDF-1.5\n/Encrypt pässwort")).InitStdSecurityHandler("pässwort"));
     }
 
     [Fact]
@@ -75,7 +76,7 @@ public class Part003Tests
         foreach (var m in modes)
             foreach (var p in new[] { ok, bad })
                 Assert.Equal(doc.CanSaveToPath(p, m), doc.CanSaveToPath(p, m.Value));
-        Assert.Equal((true, false), (doc.CanSaveToPath(ok, modes[1]), doc.CanSaveToPath(bad, modes[0])));
+        Assert.Equal((true, false, false), (doc.CanSaveToPath(ok, modes[1]), doc.CanSaveToPath(bad, modes[0]), doc.CanSaveToPath(dir, modes[0])));
         doc.Swap(1, 2);
         Assert.Equal((false, true), (doc.CanSaveToPath(ok, SDFDoc.EIncremental), doc.CanSaveToPath(ok, SDFDoc.ERemoveUnused)));
     }

@@ -56,7 +56,7 @@ public class SDFDoc extends Doc {
 			int e = l.indexOf ("/Encrypt");
 			if (e >= 0) {
 				encrypted = true;
-				password = l.substring (e + 8).trim ();
+				password = new String (l.substring (e + 8).trim ().getBytes (StandardCharsets.ISO_8859_1), StandardCharsets.UTF_8);
 			}
 		}
 		linearized = s.contains ("/Linearized");
@@ -65,7 +65,7 @@ public class SDFDoc extends Doc {
 
 	private static byte[] read (InputStream in, int bufSize) throws IOException {
 		ByteArrayOutputStream out = new ByteArrayOutputStream ();
-		byte[] b = new byte [bufSize];
+		byte[] b = new byte [Math.max (bufSize, 1)];
 		for (int n; (n = in.read (b)) > 0; )
 			out.write (b, 0, n);
 		return out.toByteArray ();
@@ -101,10 +101,10 @@ public class SDFDoc extends Doc {
 
 	public boolean canSaveToPath (String path, SaveMode mode) { return canSaveToPath (path, mode.getValue ()); }
 
-	// The folder must exist and be writable, the document unlocked; an incremental save needs no full save.
+	// The folder must exist and be writable, the path not be a folder, the document unlocked; an incremental save needs no full save.
 	public boolean canSaveToPath (String path, long flags) {
 		File f = new File (path).getAbsoluteFile (), dir = f.getParentFile ();
-		return dir != null && dir.isDirectory () && dir.canWrite () && (!f.exists () || f.canWrite ())
+		return dir != null && dir.isDirectory () && dir.canWrite () && !f.isDirectory () && (!f.exists () || f.canWrite ())
 			&& !(encrypted && !unlocked) && !((flags & SaveMode.INCREMENTAL.value) != 0 && isFullSaveRequired ());
 	}
 
