@@ -72,6 +72,13 @@ namespace Android.Runtime {
 			return value == null ? IntPtr.Zero : NewLocalRef (value.Handle);
 		}
 
+		// A collection's or array's element as a new local reference: a string as java.lang.String, a
+		// peer as its Java object, a boxed primitive as its Java box.
+		internal static IntPtr ToLocalElement (object value)
+		{
+			return value is string s ? NewString (s) : value is null or IJavaObject ? ToLocalJniHandle ((IJavaObject) value) : Runtime.Box (value);
+		}
+
 		public static bool IsSameObject (IntPtr a, IntPtr b)
 		{
 			return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Jvm.Fn (24)) (Jvm.Env, a, b) != 0;
@@ -190,8 +197,7 @@ namespace Android.Runtime {
 				}
 			} else {
 				for (int i = 0; i < source.Length; i++) {
-					object v = source.GetValue (i);
-					IntPtr e = v is string s ? NewString (s) : ToLocalJniHandle (v as IJavaObject);
+					IntPtr e = ToLocalElement (source.GetValue (i));
 					((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr, void>) Jvm.Fn (174)) (Jvm.Env, dest, i, e);
 					DeleteLocalRef (e);
 				}

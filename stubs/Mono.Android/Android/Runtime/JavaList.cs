@@ -23,8 +23,7 @@ namespace Android.Runtime {
 		{
 			var args = stackalloc Java.Interop.JniArgumentValue [values.Length];
 			for (int i = 0; i < values.Length; i++)
-				args [i] = new Java.Interop.JniArgumentValue (values [i] is string s ? JNIEnv.NewString (s)
-					: values [i] is null or IJavaObject ? JNIEnv.ToLocalJniHandle ((IJavaObject) values [i]) : Runtime.Box (values [i]));
+				args [i] = new Java.Interop.JniArgumentValue (JNIEnv.ToLocalElement (values [i]));
 			IntPtr k = JNIEnv.GetObjectClass (self);
 			try {
 				var r = Jvm.Call (sig [sig.Length - 1] == 'Z' ? 'Z' : 'L', 0, self, IntPtr.Zero, Jvm.MethodId (k, name, sig), args);

@@ -47,9 +47,10 @@ public class FileListFilter extends Filter {
     }
 
     static int fileType(String name) {
-        if (name.lastIndexOf('.') < 0) return -1;
+        int dot = name.lastIndexOf('.');
+        if (dot < 0) return -1;
         for (int t = 0; t < EXTENSIONS.size(); t++)
-            if (EXTENSIONS.get(t).contains(name.substring(name.lastIndexOf('.') + 1))) return t;
+            if (EXTENSIONS.get(t).contains(name.substring(dot + 1))) return t;
         return -1;
     }
 
