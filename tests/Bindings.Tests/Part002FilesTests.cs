@@ -1,4 +1,4 @@
-// Part 002, first half: reader launch (D1), file browser (D2), browser events (D3), file-list filter (D4).
+// Part 002: reader launch, file browser, browser events, file-list filter.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +33,7 @@ public class Part002FilesTests
     }
 
     [Fact]
-    public void D1_OpenCallsStartTheReaderWithDocumentPasswordAndConfig()
+    public void OpenCallsStartTheReaderWithDocumentPasswordAndConfig()
     {
         var ctx = new Application();
         var cfg = new ViewerConfig();
@@ -65,7 +65,7 @@ public class Part002FilesTests
     }
 
     [Fact]
-    public void D2_FilesComponentKeepsFilesInComparatorOrderAndSwitchesViewMode()
+    public void FilesComponentKeepsFilesInComparatorOrderAndSwitchesViewMode()
     {
         var vm = new FilesViewModel();
         var browser = new FilesComponent(new Application(), vm, new FilesUiEventBus(), new ByName(1));
@@ -93,7 +93,7 @@ public class Part002FilesTests
     }
 
     [Fact]
-    public void D3_BrowserEnumsNameTheirConstants()
+    public void BrowserEnumsNameTheirConstants()
     {
         Assert.Equal(new[] { FilesComponent.UiUpdateEvent.EmptyList, FilesComponent.UiUpdateEvent.FilterFinished, FilesComponent.UiUpdateEvent.FilterNoMatches,
             FilesComponent.UiUpdateEvent.FilterStarted, FilesComponent.UiUpdateEvent.LoadingErrored, FilesComponent.UiUpdateEvent.LoadingFinished,
@@ -111,7 +111,7 @@ public class Part002FilesTests
     }
 
     [Fact]
-    public void D3_UnknownEnumNameRaisesTheJavaException()
+    public void UnknownEnumNameRaisesTheJavaException()
     {
         Assert.StartsWith("java.lang.IllegalArgumentException", Assert.Throws<Java.Lang.Throwable>(() => FilesComponent.UiUpdateEvent.ValueOf("NOPE")).Message);
         Assert.StartsWith("java.lang.IllegalArgumentException", Assert.Throws<Java.Lang.Throwable>(() => FilesComponent.UserFilterEvent.ValueOf("NOPE")).Message);
@@ -124,7 +124,7 @@ public class Part002FilesTests
     }
 
     [Fact]
-    public void D4_FilterHandsTheListenerTheMatchingFilesOfEnabledTypes()
+    public void FilterHandsTheListenerTheMatchingFilesOfEnabledTypes()
     {
         var (listener, filter) = Filter("Report.pdf", "notes.docx", "photo.png", "report.txt", "pdf");
         filter.InvokeFilter("REP");
@@ -134,7 +134,7 @@ public class Part002FilesTests
     }
 
     [Fact]
-    public void D4_FilterResultCodesAndFileTypeSettings()
+    public void FilterResultCodesAndFileTypeSettings()
     {
         var (listener, filter) = Filter("Report.pdf", "notes.docx", "photo.png");
         filter.SetFileTypeEnabledInFilter(0, false);

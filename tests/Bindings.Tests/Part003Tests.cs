@@ -1,4 +1,4 @@
-// Part 003: documents (S1–S7), outline, actions and annotations (P1–P9), viewer (P10), type mapping (P11).
+// Part 003: documents, outline, actions and annotations, viewer, type mapping.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,7 +20,7 @@ public class Part003Tests
     static readonly Rect R = new Rect(0, 0, 10, 10);
 
     [Fact]
-    public void S1_SameContentGivesSameAnswersWhicheverWayItCameIn()
+    public void SameContentGivesSameAnswersWhicheverWayItCameIn()
     {
         string path = Path.GetTempFileName();
         File.WriteAllText(path, Pdf);
@@ -33,7 +33,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void S2_StatusComesFromTheInputAndFromWhatWasDoneSince()
+    public void StatusComesFromTheInputAndFromWhatWasDoneSince()
     {
         var plain = new SDFDoc(Bytes("%PDF-1.7\nno cross-reference"));
         Assert.Equal(("%PDF-1.7", false, false, true, true, 1L), (plain.Header, plain.IsEncrypted, plain.IsLinearized, plain.HasRepairedXRef, plain.IsFullSaveRequired, plain.XRefSize()));
@@ -44,7 +44,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void S3_PasswordUnlocksAndRemoveSecurityDropsIt()
+    public void PasswordUnlocksAndRemoveSecurityDropsIt()
     {
         SDFDoc Locked() => new SDFDoc(Bytes("%PDF-1.5\n/Encrypt 1234\nstartxref"));
         var d = Locked();
@@ -63,7 +63,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void S4_CanSaveToPathAgreesForModesAndFlags()
+    public void CanSaveToPathAgreesForModesAndFlags()
     {
         var modes = new[] { SDFDoc.SaveMode.NoFlags, SDFDoc.SaveMode.Incremental, SDFDoc.SaveMode.RemoveUnused, SDFDoc.SaveMode.HexStrings,
             SDFDoc.SaveMode.OmitXref, SDFDoc.SaveMode.Linearized, SDFDoc.SaveMode.Compatibility };
@@ -82,7 +82,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void S5_LocksBehaveAsAReadWriteLockSeenFromAnotherThread()
+    public void LocksBehaveAsAReadWriteLockSeenFromAnotherThread()
     {
         var doc = new SDFDoc();
         bool Other(Func<bool> f) { bool r = false; var t = new Thread(() => r = f()); t.Start(); t.Join(); return r; }
@@ -100,7 +100,7 @@ public class Part003Tests
     class RawDoc : Doc { public long Raw { get => Impl; set => Impl = value; } }
 
     [Fact]
-    public void S6_HandlesNameTheDocumentAndCloseEmptiesItsTable()
+    public void HandlesNameTheDocumentAndCloseEmptiesItsTable()
     {
         var doc = new SDFDoc(Bytes(Pdf));
         long h = doc.__GetHandle();
@@ -122,7 +122,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void S7_SnapshotsOfAnUnchangedDocumentAreEqualUntilDestroyed()
+    public void SnapshotsOfAnUnchangedDocumentAreEqualUntilDestroyed()
     {
         var doc = new SDFDoc(Bytes(Pdf));
         DocSnapshot Snap() => new DocSnapshot(doc.__GetHandle());
@@ -150,7 +150,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P1_OutlineIsBuiltWalkedSearchedAndTakenApart()
+    public void OutlineIsBuiltWalkedSearchedAndTakenApart()
     {
         var doc = new PDFDoc();
         var root = Bookmark.Create(doc, "Root");
@@ -183,7 +183,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P2_BookmarkStyle()
+    public void BookmarkStyle()
     {
         var bm = Bookmark.Create(new PDFDoc(), "x");
         bm.Flags = 3;
@@ -195,7 +195,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P3_ActionsHaveTheirTypeAndRunOnTheirDocument()
+    public void ActionsHaveTheirTypeAndRunOnTheirDocument()
     {
         var doc = new PDFDoc();
         var made = new[] { (Action.CreateURI(doc, "https://x"), Action.EURI, false), (Action.CreateJavaScript(doc, "1"), Action.EJavaScript, true),
@@ -225,7 +225,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P4_ActionParameterHoldsItsActionUntilDestroyed()
+    public void ActionParameterHoldsItsActionUntilDestroyed()
     {
         var doc = new PDFDoc();
         var a = Action.CreateURI(doc, "u");
@@ -238,7 +238,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P5_LinkKeepsItsActionAndHighlighting()
+    public void LinkKeepsItsActionAndHighlighting()
     {
         var doc = new PDFDoc();
         var uri = Action.CreateURI(doc, "u");
@@ -254,7 +254,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P6_LineRunsAcrossItsRectUntilItsPointsAndStylesAreSet()
+    public void LineRunsAcrossItsRectUntilItsPointsAndStylesAreSet()
     {
         var line = Line.Create(new PDFDoc(), new Rect(1, 2, 30, 40));
         (double, double, double, double) Ends() => (line.StartPoint.X, line.StartPoint.Y, line.EndPoint.X, line.EndPoint.Y);
@@ -279,7 +279,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P7_FileAttachmentExportsTheAttachedBytesAndNamesItsIcon()
+    public void FileAttachmentExportsTheAttachedBytesAndNamesItsIcon()
     {
         string dir = Directory.CreateTempSubdirectory().FullName, src = Path.Combine(dir, "att" + Guid.NewGuid().ToString("N"));
         File.WriteAllBytes(src, new byte[] { 1, 2, 3 });
@@ -301,7 +301,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P8_ChoiceFieldsKeepTheirOptionsAndSelection()
+    public void ChoiceFieldsKeepTheirOptionsAndSelection()
     {
         var doc = new PDFDoc();
         var combo = ComboBoxWidget.Create(doc, R, "size");
@@ -323,7 +323,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P9_SubtypeViewsActOnTheSameAnnotation()
+    public void SubtypeViewsActOnTheSameAnnotation()
     {
         var doc = new PDFDoc();
         Annot line = Line.Create(doc, R), combo = ComboBoxWidget.Create(doc, R), list = ListBoxWidget.Create(doc, R);
@@ -340,7 +340,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P10_ViewerCanvasFollowsItsDocumentAndSizeAndItsBackgroundTheDefaults()
+    public void ViewerCanvasFollowsItsDocumentAndSizeAndItsBackgroundTheDefaults()
     {
         int bg = PDFViewCtrl.DefaultBgColor, dark = PDFViewCtrl.DefaultDarkBgColor;
         try
@@ -368,7 +368,7 @@ public class Part003Tests
     }
 
     [Fact]
-    public void P11_ObjectsJavaHandsBackComeOutAsTheirRegisteredClass()
+    public void ObjectsJavaHandsBackComeOutAsTheirRegisteredClass()
     {
         var doc = new PDFDoc();
         var holder = new SDFDoc();
