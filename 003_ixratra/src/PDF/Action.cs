@@ -119,17 +119,17 @@ public class Action : global::Java.Lang.Object {
 	}
 
 	/// <summary>
-	/// The base class compares the runtime type with this class. For a plain Action it can call the
-	/// Java methods non-virtually; for a managed subclass it calls them virtually so that Java
-	/// overrides still run.
+	/// The base class compares the runtime type with this class. For a plain Action it calls the
+	/// Java methods virtually; for a managed subclass it calls them non-virtually on this class, so
+	/// that a base call from an override reaches the Java method.
 	/// </summary>
 	protected override IntPtr ThresholdClass {
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
 
 	/// <summary>
-	/// This pairs with ThresholdClass. A managed subclass has a different ManagedPeerType, and that
-	/// difference switches method calls to virtual dispatch.
+	/// This pairs with ThresholdClass. A managed subclass has a runtime type other than this one, and
+	/// that difference switches method calls to non-virtual dispatch.
 	/// </summary>
 	protected override global::System.Type ThresholdType {
 		get { return _members.ManagedPeerType; }
@@ -146,7 +146,7 @@ public class Action : global::Java.Lang.Object {
 #pragma warning disable 0169
 	/// <summary>
 	/// The Register attribute on IsValid names this method as text, and the runtime finds it by
-	/// that name when a Java subclass is bound. Renaming it, or changing the delegate signature,
+	/// that name when a managed subclass is bound. Renaming it, or changing the delegate signature,
 	/// breaks the bridge without any compile error. The delegate is created on first use and cached
 	/// in cb_isValid.
 	/// </summary>
@@ -232,7 +232,7 @@ public class Action : global::Java.Lang.Object {
 	[Register ("Execute", "()V", "GetExecuteHandler")]
 	public virtual unsafe void Execute ()
 	{
-		// A plain Action calls the Java method non-virtually; a subclass calls it virtually, as
+		// A plain Action calls the Java method virtually; a subclass calls it non-virtually, as
 		// set by ThresholdClass and ThresholdType.
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("Execute.()V", this, null);
 	}
@@ -561,9 +561,7 @@ private static IntPtr n_ExecuteKeyStrokeAction_Lcom_pdftron_pdf_KeyStrokeEventDa
 	{
 		const string __id = "setFormActionFlag.(IZ)V";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-		// The flag index and the boolean go in signature order (IZ). Swapping them would not
-		// compile against JniArgumentValue types, but reordering the signature string would fail
-		// only at run time.
+		// The flag index and the boolean go in signature order (IZ).
 		__args [0] = new JniArgumentValue (p0);
 		__args [1] = new JniArgumentValue (p1);
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

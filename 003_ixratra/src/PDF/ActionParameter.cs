@@ -72,7 +72,7 @@ public class ActionParameter : global::Java.Lang.Object {
 		_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 	}
 
-	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='ActionParameter']/constructor[@name='ActionParameter' and count(parameter)=2 and parameter[1][@type='com.pdftron.pdf.Action'] and parameter[2][@type='com.pdftron.pdf.annots.Annot']]"
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pdftron.pdf']/class[@name='ActionParameter']/constructor[@name='ActionParameter' and count(parameter)=2 and parameter[1][@type='com.pdftron.pdf.Action'] and parameter[2][@type='com.pdftron.pdf.Annot']]"
 	[Register (".ctor", "(Lcom/pdftron/pdf/Action;Lcom/pdftron/pdf/Annot;)V", "")]
 	public unsafe ActionParameter (global::ixratra.PDF.Action? p0, global::ixratra.PDF.Annot? p1)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -72,7 +72,7 @@ namespace ixratra.SDF {
 
 		/// <summary>
 		/// Referenced by name from the Register attribute on __GetHandle. Renaming this method
-		/// breaks overriding from Java.
+		/// breaks Java's calls into a managed override of __GetHandle.
 		/// </summary>
 		static Delegate Get__GetHandleHandler ()
 		{

@@ -68,7 +68,7 @@ namespace ixratra.SDF
 			// A null array is passed on as a null JNI handle, and the finally block then skips
 			// both copy-back and release, because it tests the managed array rather than the
 			// handle.
-			IntPtr native_p0 = JNIEnv.NewArray ((Array)p0);
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
@@ -189,7 +189,7 @@ namespace ixratra.SDF
 			// A null filter is passed as a zero handle instead of throwing here, so any null check
 			// happens on the Java side. No local reference is created for the filter, so there is
 			// nothing to release.
-			__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/pdftron/filters/Filter;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lcom/pdftron/filters/Filter;)V", this, __args);
@@ -246,8 +246,8 @@ namespace ixratra.SDF
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pdftron.sdf']/class[@name='SDFDoc']/method[@name='hasRepairedXRef' and count(parameter)=0]"
 			[Register ("hasRepairedXRef", "()Z", "GetHasRepairedXRefHandler")]
 			get {
-				// This is a virtual call, so an override in a Java subclass or a managed subclass
-				// is honoured.
+				// Virtual for an SDFDoc itself; a managed subclass calls it non-virtually (see
+				// ThresholdType).
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("hasRepairedXRef.()Z", this, null);
 			}
 		}
@@ -476,7 +476,7 @@ namespace ixratra.SDF
 				__args [0] = new JniArgumentValue (native_p0);
 				// A null mode is sent as a zero handle. Whether that is accepted is decided on the
 				// Java side.
-				__args [1] = new JniArgumentValue (((object) p1) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("canSaveToPath.(Ljava/lang/String;Lcom/pdftron/sdf/SDFDoc$SaveMode;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -672,7 +672,7 @@ namespace ixratra.SDF
 		{
 			// This uses the same null and copy-back rules as the byte-array constructor: a null
 			// array is passed as a null handle, and any writes Java makes are copied back into p0.
-			IntPtr native_p0 = JNIEnv.NewArray ((Array)p0);
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);

@@ -82,8 +82,7 @@ namespace Java.Interop {
 		/// </summary>
 		static Type lookup_com_pdftron_pdf_package (string klass)
 		{
-			// Entries are kept sorted by Java name. Keep new entries in that order, so the tables
-			// stay consistent with how the lookup searches them.
+			// Entries are listed by Java name, ignoring case.
 			if (package_com_pdftron_pdf_mappings == null)
 				package_com_pdftron_pdf_mappings = new string[] {
 					"com/pdftron/pdf/Action:ixratra.PDF.Action",
