@@ -291,11 +291,11 @@ namespace ixratra.PDF {
 				// The value is wrapped in a temporary local reference only for the duration of the
 				// field write. The Java field keeps its own reference, so the local one is always
 				// deleted in finally, even if SetValue throws. A null value stores a Java null.
-				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mDoc.Lcom/pdftron/pdf/PDFDoc;", this, new JniObjectReference (local_value));
+					_members.InstanceFields.SetValue ("mDoc.Lcom/pdftron/pdf/PDFDoc;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (local_value);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -308,11 +308,11 @@ namespace ixratra.PDF {
 			set {
 				// The temporary local reference is released in finally whether or not the write
 				// succeeds. A null value clears the Java field.
-				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("mDocumentConversionFilter.Lcom/pdftron/filters/SecondaryFileFilter;", this, new JniObjectReference (local_value));
+					_members.InstanceFields.SetValue ("mDocumentConversionFilter.Lcom/pdftron/filters/SecondaryFileFilter;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (local_value);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -384,7 +384,7 @@ namespace ixratra.PDF {
 			// managed subclass gets its own Java peer class instantiated. SetHandle must run
 			// between Start and Finish so that the Java constructor's callbacks into managed
 			// overrides find this object already bound.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			// TransferLocalRef hands the local reference from StartCreateInstance to this object,
 			// which converts it to its own reference; it must not be deleted separately.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -407,7 +407,7 @@ namespace ixratra.PDF {
 			// The runtime type is passed so that a managed subclass instantiates its own Java peer
 			// class. The handle is bound before FinishCreateInstance, and the order of these three
 			// calls must be kept.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}

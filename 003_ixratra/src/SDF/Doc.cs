@@ -58,12 +58,12 @@ namespace ixratra.SDF {
 			const string __id = "()V";
 			// A derived wrapper or the runtime may already have attached a Java peer. In that case
 			// no second Java object is created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Passing the runtime type lets a managed subclass get its own Java peer type rather
 			// than plain Doc.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The new local reference is handed over to this object. After this line it is no
 			// longer a separate ref that must be freed.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

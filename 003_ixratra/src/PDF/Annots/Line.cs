@@ -16,8 +16,7 @@ public class Line : global::ixratra.PDF.Annots.Markup {
 #pragma warning disable 0169
 	/// <summary>
 	/// Android.Runtime.Register on the getter names this method by string, and the runtime reaches
-	/// it through that registration. Warning 0169 is suppressed because nothing in C# calls these
-	/// members directly.
+	/// it through that registration; nothing in C# calls it directly.
 	/// </summary>
 	static Delegate GetGetCaptionPositionHandler ()
 	{
@@ -763,7 +762,7 @@ public class Line : global::ixratra.PDF.Annots.Markup {
 		// already bound while the Java object was being built, for example when Java constructs
 		// the object and managed code is attached to it. Returning early keeps a second Java
 		// instance from being created for the same managed object.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		const string __id = "(Lcom/pdftron/pdf/Annot;)V";
@@ -771,7 +770,7 @@ public class Line : global::ixratra.PDF.Annots.Markup {
 		__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 		// StartCreateInstance receives the runtime type rather than typeof(Line), so a managed
 		// subclass gets its own Java peer class instead of a plain Line.
-		var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+		var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 		// The new reference is a local one; TransferLocalRef makes this wrapper take ownership of
 		// it and release the local reference, so it must not be freed again elsewhere.
 		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -785,12 +784,12 @@ public class Line : global::ixratra.PDF.Annots.Markup {
 	{
 		// Same guard as the one-argument constructor: an already bound handle means the Java side
 		// built this object, so no second instance is created.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		const string __id = "()V";
 		// The runtime type is passed so that subclasses map to their own Java peer class.
-		var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+		var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 		// Ownership of the local reference moves to this wrapper, and the handle is bound before
 		// FinishCreateInstance runs.
 		SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

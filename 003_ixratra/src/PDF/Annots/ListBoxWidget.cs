@@ -156,7 +156,7 @@ namespace ixratra.PDF.Annots
 		}
 
 		/// <summary>
-		/// The third overload also passes a string to create. Its local reference is freed in
+		/// This overload also passes a string to create. Its local reference is freed in
 		/// finally, after the result has been wrapped.
 		/// </summary>
 		[Register ("create", "(Lcom/pdftron/sdf/Doc;Lcom/pdftron/pdf/Rect;Ljava/lang/String;)Lcom/pdftron/pdf/annots/ListBoxWidget;", "")]

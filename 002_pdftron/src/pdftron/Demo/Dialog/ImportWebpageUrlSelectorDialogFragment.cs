@@ -43,10 +43,10 @@ namespace pdftron.Demo.Dialog
 		{
 			// A derived managed type may already have been given a handle by the base constructor;
 			// creating a second Java instance here would replace it.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The new Java object arrives as a local reference, and TransferLocalRef hands it to
 			// this object so it becomes the peer's handle.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -188,7 +188,7 @@ namespace pdftron.Demo.Dialog
 			{
 				// FinishCreateInstance runs the Java no-argument constructor on the object
 				// StartCreateInstance allocated; sender is stored only afterwards.
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
