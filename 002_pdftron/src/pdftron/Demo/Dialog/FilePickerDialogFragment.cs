@@ -16,8 +16,7 @@ namespace pdftron.Demo.Dialog
         #region static fields
 
         /// <summary>
-        /// Dialog mode values are passed to the Java side: 0 for picking files, 1 for picking
-        /// folders.
+        /// Dialog mode values (MDialogMode): 0 for picking files, 1 for picking folders.
         /// </summary>
         [Register("DIALOG_MODE_FILES")]
         protected const int DialogModeFiles = 0;
@@ -43,7 +42,7 @@ namespace pdftron.Demo.Dialog
         protected const string StartupForAppend = "startup_for_append";
         /// <summary>
         /// View mode values 0 to 3 select the list shown: recent, favourite, local or external.
-        /// Callers pass these to NewInstance and BuildBundle.
+        /// They are the values of MViewMode and the ids of the toolbar's menu items.
         /// </summary>
         [Register("VIEW_MODE_EXTERNAL")]
         public const int ViewModeExternal = 3;
@@ -58,7 +57,7 @@ namespace pdftron.Demo.Dialog
         /// Every field and method lookup below goes through this table keyed by the Java class
         /// name. A wrong class string fails only at the first access, not at build time.
         /// </summary>
-        internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new XAPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment", typeof(FilePickerDialogFragment));
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment", typeof(FilePickerDialogFragment));
 
         #endregion
 
@@ -72,7 +71,7 @@ namespace pdftron.Demo.Dialog
                 // The string names the Java field and its JNI type as "name.Ltype;". It must match
                 // the Java declaration exactly, or the lookup throws. TransferLocalRef lets the
                 // returned wrapper own and release the local reference the read produced.
-                return GetObject<ExternalFileInfo>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mCurrentExternalFolder.Lcom/pdftron/pdf/model/ExternalFileInfo;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<ExternalFileInfo>(_members.InstanceFields.GetObjectValue("mCurrentExternalFolder.Lcom/pdftron/pdf/model/ExternalFileInfo;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
@@ -80,16 +79,16 @@ namespace pdftron.Demo.Dialog
                 // The Java field keeps its own reference to the object once it is set. The local
                 // reference made here is only for the call, and the finally block releases it even
                 // when the set throws.
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mCurrentExternalFolder.Lcom/pdftron/pdf/model/ExternalFileInfo;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mCurrentExternalFolder.Lcom/pdftron/pdf/model/ExternalFileInfo;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
                     // Without this, repeated sets would pile up local references on the current
                     // thread until the JNI local table overflows.
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -99,19 +98,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<File>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mCurrentFolder.Ljava/io/File;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<File>(_members.InstanceFields.GetObjectValue("mCurrentFolder.Ljava/io/File;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mCurrentFolder.Ljava/io/File;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mCurrentFolder.Ljava/io/File;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -121,19 +120,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<global::Android.OS.IParcelable>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mCustomParcelable.Landroid/os/Parcelable;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::Android.OS.IParcelable>(_members.InstanceFields.GetObjectValue("mCustomParcelable.Landroid/os/Parcelable;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mCustomParcelable.Landroid/os/Parcelable;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mCustomParcelable.Landroid/os/Parcelable;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -145,20 +144,20 @@ namespace pdftron.Demo.Dialog
             {
                 // The Java string is read into a managed string and its local reference is
                 // released. Later changes to the field are not reflected in the returned value.
-                return JNIEnv.GetString(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mCustomString.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("mCustomString.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
                 // A managed null gives a zero handle, which sets the Java field to null.
-                IntPtr value_ = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mCustomString.Ljava/lang/String;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mCustomString.Ljava/lang/String;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -169,12 +168,12 @@ namespace pdftron.Demo.Dialog
             get
             {
                 // Primitive fields are read and written by value, so no reference needs releasing.
-                return _JniMarshal_PeerMembers.InstanceFields.GetInt32Value("mDialogMode.I", this);
+                return _members.InstanceFields.GetInt32Value("mDialogMode.I", this);
             }
 
             set
             {
-                _JniMarshal_PeerMembers.InstanceFields.SetValue("mDialogMode.I", this, value);
+                _members.InstanceFields.SetValue("mDialogMode.I", this, value);
             }
         }
 
@@ -183,12 +182,12 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.InstanceFields.GetInt32Value("mDialogTitle.I", this);
+                return _members.InstanceFields.GetInt32Value("mDialogTitle.I", this);
             }
 
             set
             {
-                _JniMarshal_PeerMembers.InstanceFields.SetValue("mDialogTitle.I", this, value);
+                _members.InstanceFields.SetValue("mDialogTitle.I", this, value);
             }
         }
 
@@ -197,19 +196,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<TextView>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mEmptyView.Landroid/widget/TextView;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<TextView>(_members.InstanceFields.GetObjectValue("mEmptyView.Landroid/widget/TextView;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mEmptyView.Landroid/widget/TextView;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mEmptyView.Landroid/widget/TextView;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -221,21 +220,21 @@ namespace pdftron.Demo.Dialog
             {
                 // The result wraps the Java list held in the field. Reading it twice gives two
                 // wrappers over the same Java object.
-                return global::Android.Runtime.JavaList.FromJniHandle(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mExternalFileList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mExternalFileList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
                 // The finally block releases only the local handle made for the call. The Java
                 // field holds its own reference to the list.
-                IntPtr value_ = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mExternalFileList.Ljava/util/ArrayList;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mExternalFileList.Ljava/util/ArrayList;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -245,19 +244,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return global::Android.Runtime.JavaList.FromJniHandle(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mExternalRoots.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mExternalRoots.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mExternalRoots.Ljava/util/ArrayList;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mExternalRoots.Ljava/util/ArrayList;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -267,19 +266,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<FloatingActionButton>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mFab.Lcom/github/clans/fab/FloatingActionButton;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<FloatingActionButton>(_members.InstanceFields.GetObjectValue("mFab.Lcom/github/clans/fab/FloatingActionButton;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mFab.Lcom/github/clans/fab/FloatingActionButton;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mFab.Lcom/github/clans/fab/FloatingActionButton;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -289,19 +288,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return global::Android.Runtime.JavaList.FromJniHandle(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mFileInfoList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mFileInfoList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mFileInfoList.Ljava/util/ArrayList;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mFileInfoList.Ljava/util/ArrayList;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -311,19 +310,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return global::Android.Runtime.JavaList.FromJniHandle(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mFileInfoSelectedList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mFileInfoSelectedList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mFileInfoSelectedList.Ljava/util/ArrayList;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mFileInfoSelectedList.Ljava/util/ArrayList;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -337,19 +336,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<Java.Lang.Object>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mFileListLock.Ljava/lang/Object;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Java.Lang.Object>(_members.InstanceFields.GetObjectValue("mFileListLock.Ljava/lang/Object;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mFileListLock.Ljava/lang/Object;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mFileListLock.Ljava/lang/Object;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -359,12 +358,12 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.InstanceFields.GetBooleanValue("mIsForAppend.Z", this);
+                return _members.InstanceFields.GetBooleanValue("mIsForAppend.Z", this);
             }
 
             set
             {
-                _JniMarshal_PeerMembers.InstanceFields.SetValue("mIsForAppend.Z", this, value);
+                _members.InstanceFields.SetValue("mIsForAppend.Z", this, value);
             }
         }
 
@@ -373,19 +372,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<global::pdftron.PDF.Tools.Utils.CustomAsyncTask>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mPopulateFileListTask.Lcom/pdftron/pdf/utils/CustomAsyncTask;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::pdftron.PDF.Tools.Utils.CustomAsyncTask>(_members.InstanceFields.GetObjectValue("mPopulateFileListTask.Lcom/pdftron/pdf/utils/CustomAsyncTask;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mPopulateFileListTask.Lcom/pdftron/pdf/utils/CustomAsyncTask;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mPopulateFileListTask.Lcom/pdftron/pdf/utils/CustomAsyncTask;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -395,19 +394,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<global::pdftron.PDF.Widget.ContentLoadingRelativeLayout>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mProgressBarLayout.Lcom/pdftron/pdf/widget/ContentLoadingRelativeLayout;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::pdftron.PDF.Widget.ContentLoadingRelativeLayout>(_members.InstanceFields.GetObjectValue("mProgressBarLayout.Lcom/pdftron/pdf/widget/ContentLoadingRelativeLayout;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mProgressBarLayout.Lcom/pdftron/pdf/widget/ContentLoadingRelativeLayout;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mProgressBarLayout.Lcom/pdftron/pdf/widget/ContentLoadingRelativeLayout;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -417,12 +416,12 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.InstanceFields.GetInt32Value("mRequestCode.I", this);
+                return _members.InstanceFields.GetInt32Value("mRequestCode.I", this);
             }
 
             set
             {
-                _JniMarshal_PeerMembers.InstanceFields.SetValue("mRequestCode.I", this, value);
+                _members.InstanceFields.SetValue("mRequestCode.I", this, value);
             }
         }
 
@@ -433,19 +432,19 @@ namespace pdftron.Demo.Dialog
             {
                 // The Java LinkedHashSet keeps insertion order and holds no duplicates, so
                 // selected files come back in the order they were added.
-                return GetObject<LinkedHashSet>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mSelectedFiles.Ljava/util/LinkedHashSet;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<LinkedHashSet>(_members.InstanceFields.GetObjectValue("mSelectedFiles.Ljava/util/LinkedHashSet;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mSelectedFiles.Ljava/util/LinkedHashSet;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mSelectedFiles.Ljava/util/LinkedHashSet;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -457,19 +456,19 @@ namespace pdftron.Demo.Dialog
             {
                 // The Java field is a HashMap. The wrapper exposes it as a non-generic dictionary,
                 // so keys and values come back as Java objects and callers must cast them.
-                return global::Android.Runtime.JavaDictionary.FromJniHandle(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mSelectedFoldersToFileCount.Ljava/util/HashMap;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaDictionary.FromJniHandle(_members.InstanceFields.GetObjectValue("mSelectedFoldersToFileCount.Ljava/util/HashMap;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JavaDictionary.ToLocalJniHandle(value);
+                IntPtr native_value = JavaDictionary.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mSelectedFoldersToFileCount.Ljava/util/HashMap;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mSelectedFoldersToFileCount.Ljava/util/HashMap;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -479,19 +478,19 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return GetObject<global::Android.Support.V7.Widget.Toolbar>(_JniMarshal_PeerMembers.InstanceFields.GetObjectValue("mToolbar.Landroid/support/v7/widget/Toolbar;", this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::Android.Support.V7.Widget.Toolbar>(_members.InstanceFields.GetObjectValue("mToolbar.Landroid/support/v7/widget/Toolbar;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             set
             {
-                IntPtr value_ = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _JniMarshal_PeerMembers.InstanceFields.SetValue("mToolbar.Landroid/support/v7/widget/Toolbar;", this, new JniObjectReference(value_));
+                    _members.InstanceFields.SetValue("mToolbar.Landroid/support/v7/widget/Toolbar;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value_);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -501,12 +500,12 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.InstanceFields.GetInt32Value("mViewMode.I", this);
+                return _members.InstanceFields.GetInt32Value("mViewMode.I", this);
             }
 
             set
             {
-                _JniMarshal_PeerMembers.InstanceFields.SetValue("mViewMode.I", this, value);
+                _members.InstanceFields.SetValue("mViewMode.I", this, value);
             }
         }
 
@@ -536,7 +535,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle;
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
 
@@ -544,7 +543,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers;
+                return _members;
             }
         }
 
@@ -557,7 +556,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle;
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
 
@@ -565,7 +564,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return _JniMarshal_PeerMembers.ManagedPeerType;
+                return _members.ManagedPeerType;
             }
         }
 
@@ -591,10 +590,10 @@ namespace pdftron.Demo.Dialog
 
             // Creates the Java object under this instance's runtime type, so a managed subclass
             // gets its own Java counterpart rather than the base Java class.
-            SetHandle(_JniMarshal_PeerMembers.InstanceMethods.StartCreateInstance("()V", this.GetType(), null).Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(_members.InstanceMethods.StartCreateInstance("()V", this.GetType(), null).Handle, JniHandleOwnership.TransferLocalRef);
             // Must follow SetHandle, because the constructor call on the Java side needs this
             // wrapper registered as the peer of the handle just created.
-            _JniMarshal_PeerMembers.InstanceMethods.FinishCreateInstance("()V", this, null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
         /// <summary>
@@ -632,7 +631,7 @@ namespace pdftron.Demo.Dialog
             [global::Android.Runtime.RegisterAttribute("getFavoriteFilesManager", "()Lcom/pdftron/pdf/utils/FileInfoManager;", "GetGetFavoriteFilesManagerHandler")]
             get
             {
-                return GetObject<global::pdftron.PDF.Tools.Utils.FileInfoManager>(_JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod("getFavoriteFilesManager.()Lcom/pdftron/pdf/utils/FileInfoManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::pdftron.PDF.Tools.Utils.FileInfoManager>(_members.InstanceMethods.InvokeVirtualObjectMethod("getFavoriteFilesManager.()Lcom/pdftron/pdf/utils/FileInfoManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -656,7 +655,7 @@ namespace pdftron.Demo.Dialog
             [global::Android.Runtime.RegisterAttribute("getRecentFilesManager", "()Lcom/pdftron/pdf/utils/FileInfoManager;", "GetGetRecentFilesManagerHandler")]
             get
             {
-                return GetObject<global::pdftron.PDF.Tools.Utils.FileInfoManager>(_JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod("getRecentFilesManager.()Lcom/pdftron/pdf/utils/FileInfoManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<global::pdftron.PDF.Tools.Utils.FileInfoManager>(_members.InstanceMethods.InvokeVirtualObjectMethod("getRecentFilesManager.()Lcom/pdftron/pdf/utils/FileInfoManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -684,10 +683,9 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
             __args[0] = new JniArgumentValue(p0);
-            // A managed null becomes a Java null. Any other value must be a Java-backed object, or
-            // the cast throws.
+            // A managed null becomes a Java null; otherwise the object's own Java handle is passed.
             __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("adjustExternalItemChoices.(ILcom/pdftron/pdf/model/ExternalFileInfo;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("adjustExternalItemChoices.(ILcom/pdftron/pdf/model/ExternalFileInfo;)V", this, __args);
         }
 
         static Delegate cb_adjustItemChoices_ILcom_pdftron_pdf_model_FileInfo_;
@@ -713,7 +711,7 @@ namespace pdftron.Demo.Dialog
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
             __args[0] = new JniArgumentValue(p0);
             __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("adjustItemChoices.(ILcom/pdftron/pdf/model/FileInfo;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("adjustItemChoices.(ILcom/pdftron/pdf/model/FileInfo;)V", this, __args);
         }
 
         /// <summary>
@@ -733,7 +731,7 @@ namespace pdftron.Demo.Dialog
             __args[5] = new JniArgumentValue(p5);
             // A static Java method is called here, so there is no instance. The returned local
             // reference is handed to the new wrapper.
-            return GetObject<global::Android.OS.Bundle>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<global::Android.OS.Bundle>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate cb_buildPath;
@@ -756,7 +754,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("buildPath", "()Ljava/lang/String;", "GetBuildPathHandler")]
         public virtual unsafe string BuildPath()
         {
-            return JNIEnv.GetString(_JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod("buildPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("buildPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate cb_canAdd_Lcom_pdftron_pdf_model_FileInfo_;
@@ -784,7 +782,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            return _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualBooleanMethod("canAdd.(Lcom/pdftron/pdf/model/FileInfo;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("canAdd.(Lcom/pdftron/pdf/model/FileInfo;)Z", this, __args);
         }
 
         static Delegate cb_cancelAllThumbRequests;
@@ -805,7 +803,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("cancelAllThumbRequests", "()V", "GetCancelAllThumbRequestsHandler")]
         public virtual unsafe void CancelAllThumbRequests()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("cancelAllThumbRequests.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("cancelAllThumbRequests.()V", this, null);
         }
 
         static Delegate cb_handleItemClick_Landroid_support_v7_widget_RecyclerView_Landroid_view_View_IJ;
@@ -837,7 +835,7 @@ namespace pdftron.Demo.Dialog
             __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
             __args[2] = new JniArgumentValue(p2);
             __args[3] = new JniArgumentValue(p3);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("handleItemClick.(Landroid/support/v7/widget/RecyclerView;Landroid/view/View;IJ)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("handleItemClick.(Landroid/support/v7/widget/RecyclerView;Landroid/view/View;IJ)V", this, __args);
         }
 
         /// <summary>
@@ -854,7 +852,7 @@ namespace pdftron.Demo.Dialog
             // If the Java object was already seen, GetObject returns the existing wrapper,
             // otherwise it makes a new one. TransferLocalRef releases the factory's local
             // reference either way.
-            return GetObject<FilePickerDialogFragment>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<FilePickerDialogFragment>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.RegisterAttribute("newInstance", "(IILandroid/net/Uri;)Lcom/pdftron/demo/dialog/FilePickerDialogFragment;", "")]
@@ -865,7 +863,7 @@ namespace pdftron.Demo.Dialog
             __args[0] = new JniArgumentValue(p0);
             __args[1] = new JniArgumentValue(p1);
             __args[2] = new JniArgumentValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
-            return GetObject<FilePickerDialogFragment>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<FilePickerDialogFragment>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.RegisterAttribute("newInstance", "(IILjava/io/File;)Lcom/pdftron/demo/dialog/FilePickerDialogFragment;", "")]
@@ -876,7 +874,7 @@ namespace pdftron.Demo.Dialog
             __args[0] = new JniArgumentValue(p0);
             __args[1] = new JniArgumentValue(p1);
             __args[2] = new JniArgumentValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
-            return GetObject<FilePickerDialogFragment>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<FilePickerDialogFragment>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.RegisterAttribute("newInstance", "(IILjava/io/File;Landroid/net/Uri;Ljava/lang/Object;)Lcom/pdftron/demo/dialog/FilePickerDialogFragment;", "")]
@@ -889,7 +887,7 @@ namespace pdftron.Demo.Dialog
             __args[2] = new JniArgumentValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
             __args[3] = new JniArgumentValue(p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p3).Handle);
             __args[4] = new JniArgumentValue(p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p4).Handle);
-            return GetObject<FilePickerDialogFragment>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<FilePickerDialogFragment>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.RegisterAttribute("newInstance", "(IILjava/io/File;Landroid/net/Uri;Ljava/lang/Object;Z)Lcom/pdftron/demo/dialog/FilePickerDialogFragment;", "")]
@@ -903,7 +901,7 @@ namespace pdftron.Demo.Dialog
             __args[3] = new JniArgumentValue(p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p3).Handle);
             __args[4] = new JniArgumentValue(p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p4).Handle);
             __args[5] = new JniArgumentValue(p5);
-            return GetObject<FilePickerDialogFragment>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<FilePickerDialogFragment>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.RegisterAttribute("newInstance", "(ILjava/io/File;)Lcom/pdftron/demo/dialog/FilePickerDialogFragment;", "")]
@@ -913,7 +911,7 @@ namespace pdftron.Demo.Dialog
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
             __args[0] = new JniArgumentValue(p0);
             __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
-            return GetObject<FilePickerDialogFragment>(_JniMarshal_PeerMembers.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return GetObject<FilePickerDialogFragment>(_members.StaticMethods.InvokeObjectMethod(__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate cb_onCurrentRootRemoved;
@@ -934,7 +932,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("onCurrentRootRemoved", "()V", "GetOnCurrentRootRemovedHandler")]
         public virtual unsafe void OnCurrentRootRemoved()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onCurrentRootRemoved.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onCurrentRootRemoved.()V", this, null);
         }
 
         static Delegate cb_onMenuItemClick_Landroid_view_MenuItem_;
@@ -959,7 +957,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            return _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualBooleanMethod("onMenuItemClick.(Landroid/view/MenuItem;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("onMenuItemClick.(Landroid/view/MenuItem;)Z", this, __args);
         }
 
         static Delegate cb_onPopulateFolderTaskFinished;
@@ -980,7 +978,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("onPopulateFolderTaskFinished", "()V", "GetOnPopulateFolderTaskFinishedHandler")]
         public virtual unsafe void OnPopulateFolderTaskFinished()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateFolderTaskFinished.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateFolderTaskFinished.()V", this, null);
         }
 
         static Delegate cb_onPopulateFolderTaskProgressUpdated_Ljava_io_File_;
@@ -1005,7 +1003,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateFolderTaskProgressUpdated.(Ljava/io/File;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateFolderTaskProgressUpdated.(Ljava/io/File;)V", this, __args);
         }
 
         static Delegate cb_onPopulateFolderTaskStarted;
@@ -1026,7 +1024,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("onPopulateFolderTaskStarted", "()V", "GetOnPopulateFolderTaskStartedHandler")]
         public virtual unsafe void OnPopulateFolderTaskStarted()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateFolderTaskStarted.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateFolderTaskStarted.()V", this, null);
         }
 
         static Delegate cb_onPopulateSdFilesTaskFinished;
@@ -1047,7 +1045,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("onPopulateSdFilesTaskFinished", "()V", "GetOnPopulateSdFilesTaskFinishedHandler")]
         public virtual unsafe void OnPopulateSdFilesTaskFinished()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskFinished.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskFinished.()V", this, null);
         }
 
         static Delegate cb_onPopulateSdFilesTaskProgressUpdated_Lcom_pdftron_pdf_model_ExternalFileInfo_Lcom_pdftron_pdf_model_ExternalFileInfo_Lcom_pdftron_pdf_model_ExternalFileInfo_;
@@ -1076,7 +1074,7 @@ namespace pdftron.Demo.Dialog
             __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             __args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p1).Handle);
             __args[2] = new JniArgumentValue(p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p2).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskProgressUpdated.(Lcom/pdftron/pdf/model/ExternalFileInfo;Lcom/pdftron/pdf/model/ExternalFileInfo;Lcom/pdftron/pdf/model/ExternalFileInfo;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskProgressUpdated.(Lcom/pdftron/pdf/model/ExternalFileInfo;Lcom/pdftron/pdf/model/ExternalFileInfo;Lcom/pdftron/pdf/model/ExternalFileInfo;)V", this, __args);
         }
 
         static Delegate cb_onPopulateSdFilesTaskProgressUpdated_Ljava_util_List_;
@@ -1107,7 +1105,7 @@ namespace pdftron.Demo.Dialog
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_p0);
-                _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskProgressUpdated.(Ljava/util/List;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskProgressUpdated.(Ljava/util/List;)V", this, __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
             }
@@ -1131,7 +1129,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("onPopulateSdFilesTaskStarted", "()V", "GetOnPopulateSdFilesTaskStartedHandler")]
         public virtual unsafe void OnPopulateSdFilesTaskStarted()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskStarted.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onPopulateSdFilesTaskStarted.()V", this, null);
         }
 
         static Delegate cb_refreshFileInfoList;
@@ -1152,7 +1150,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("refreshFileInfoList", "()V", "GetRefreshFileInfoListHandler")]
         protected virtual unsafe void RefreshFileInfoList()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("refreshFileInfoList.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("refreshFileInfoList.()V", this, null);
         }
 
         static Delegate cb_remakeExternalItemChoices_Ljava_util_ArrayList_;
@@ -1183,7 +1181,7 @@ namespace pdftron.Demo.Dialog
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_p0);
-                _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("remakeExternalItemChoices.(Ljava/util/ArrayList;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("remakeExternalItemChoices.(Ljava/util/ArrayList;)V", this, __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
             }
@@ -1213,7 +1211,7 @@ namespace pdftron.Demo.Dialog
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_p0);
-                _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("remakeItemChoices.(Ljava/util/ArrayList;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("remakeItemChoices.(Ljava/util/ArrayList;)V", this, __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
             }
@@ -1249,7 +1247,7 @@ namespace pdftron.Demo.Dialog
                 __args[0] = new JniArgumentValue(p0);
                 __args[1] = new JniArgumentValue(p1);
                 __args[2] = new JniArgumentValue(native_p2);
-                _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("saveLastAccessLocation.(ZILjava/lang/String;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("saveLastAccessLocation.(ZILjava/lang/String;)V", this, __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p2);
             }
@@ -1284,7 +1282,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("setExternalFolderListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$ExternalFolderListener;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setExternalFolderListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$ExternalFolderListener;)V", this, __args);
         }
 
         static Delegate cb_setLocalFolderListener_Lcom_pdftron_demo_dialog_FilePickerDialogFragment_LocalFolderListener_;
@@ -1309,7 +1307,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("setLocalFolderListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$LocalFolderListener;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setLocalFolderListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$LocalFolderListener;)V", this, __args);
         }
 
         static Delegate cb_setMultipleFilesListener_Lcom_pdftron_demo_dialog_FilePickerDialogFragment_MultipleFilesListener_;
@@ -1334,7 +1332,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("setMultipleFilesListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$MultipleFilesListener;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setMultipleFilesListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$MultipleFilesListener;)V", this, __args);
         }
 
         static Delegate cb_setSingleFileListener_Lcom_pdftron_demo_dialog_FilePickerDialogFragment_SingleFileListener_;
@@ -1359,7 +1357,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("setSingleFileListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$SingleFileListener;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setSingleFileListener.(Lcom/pdftron/demo/dialog/FilePickerDialogFragment$SingleFileListener;)V", this, __args);
         }
 
         static Delegate cb_updateTitle;
@@ -1380,7 +1378,7 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("updateTitle", "()V", "GetUpdateTitleHandler")]
         public virtual unsafe void UpdateTitle()
         {
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("updateTitle.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("updateTitle.()V", this, null);
         }
 
         static Delegate cb_updateToolbarMenu_Landroid_view_Menu_;
@@ -1405,7 +1403,7 @@ namespace pdftron.Demo.Dialog
         {
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
-            _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod("updateToolbarMenu.(Landroid/view/Menu;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("updateToolbarMenu.(Landroid/view/Menu;)V", this, __args);
         }
 
         public event global::System.EventHandler<ExternalFolderEventArgs> ExternalFolder
@@ -1415,7 +1413,7 @@ namespace pdftron.Demo.Dialog
                 // The first subscriber creates an implementor and installs it through
                 // SetExternalFolderListener. Later subscribers are only added to its Handler, so
                 // Java keeps one listener however many managed handlers there are.
-                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IExternalFolderListener, MonoExternalFolderListenerImplementor>(
+                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IExternalFolderListener, IExternalFolderListenerImplementor>(
                     ref weak_implementor_SetExternalFolderListener,
                     __CreateIExternalFolderListenerImplementor,
                     SetExternalFolderListener,
@@ -1426,9 +1424,9 @@ namespace pdftron.Demo.Dialog
             {
                 // When the last handler is removed, __IsEmpty reports true and the Java listener
                 // is cleared to null, so Java stops calling into an object that has no handlers.
-                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IExternalFolderListener, MonoExternalFolderListenerImplementor>(
+                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IExternalFolderListener, IExternalFolderListenerImplementor>(
                     ref weak_implementor_SetExternalFolderListener,
-                    MonoExternalFolderListenerImplementor.__IsEmpty,
+                    IExternalFolderListenerImplementor.__IsEmpty,
                     __v => SetExternalFolderListener(null),
                     __h => __h.Handler -= value);
             }
@@ -1437,16 +1435,16 @@ namespace pdftron.Demo.Dialog
         /// <summary>
         /// The fragment is passed as the sender that event handlers receive.
         /// </summary>
-        MonoExternalFolderListenerImplementor __CreateIExternalFolderListenerImplementor()
+        IExternalFolderListenerImplementor __CreateIExternalFolderListenerImplementor()
         {
-            return new MonoExternalFolderListenerImplementor(this);
+            return new IExternalFolderListenerImplementor(this);
         }
 
         public event global::System.EventHandler<LocalFolderEventArgs> LocalFolder
         {
             add
             {
-                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ILocalFolderListener, MonoLocalFolderListenerImplementor>(
+                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ILocalFolderListener, ILocalFolderListenerImplementor>(
                     ref weak_implementor_SetLocalFolderListener,
                     __CreateILocalFolderListenerImplementor,
                     SetLocalFolderListener,
@@ -1455,24 +1453,24 @@ namespace pdftron.Demo.Dialog
 
             remove
             {
-                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ILocalFolderListener, MonoLocalFolderListenerImplementor>(
+                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ILocalFolderListener, ILocalFolderListenerImplementor>(
                     ref weak_implementor_SetLocalFolderListener,
-                    MonoLocalFolderListenerImplementor.__IsEmpty,
+                    ILocalFolderListenerImplementor.__IsEmpty,
                     __v => SetLocalFolderListener(null),
                     __h => __h.Handler -= value);
             }
         }
 
-        MonoLocalFolderListenerImplementor __CreateILocalFolderListenerImplementor()
+        ILocalFolderListenerImplementor __CreateILocalFolderListenerImplementor()
         {
-            return new MonoLocalFolderListenerImplementor(this);
+            return new ILocalFolderListenerImplementor(this);
         }
 
         public event global::System.EventHandler<MultipleFilesEventArgs> MultipleFiles
         {
             add
             {
-                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IMultipleFilesListener, MonoMultipleFilesListenerImplementor>(
+                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IMultipleFilesListener, IMultipleFilesListenerImplementor>(
                     ref weak_implementor_SetMultipleFilesListener,
                     __CreateIMultipleFilesListenerImplementor,
                     SetMultipleFilesListener,
@@ -1481,24 +1479,24 @@ namespace pdftron.Demo.Dialog
 
             remove
             {
-                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IMultipleFilesListener, MonoMultipleFilesListenerImplementor>(
+                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.IMultipleFilesListener, IMultipleFilesListenerImplementor>(
                     ref weak_implementor_SetMultipleFilesListener,
-                    MonoMultipleFilesListenerImplementor.__IsEmpty,
+                    IMultipleFilesListenerImplementor.__IsEmpty,
                     __v => SetMultipleFilesListener(null),
                     __h => __h.Handler -= value);
             }
         }
 
-        MonoMultipleFilesListenerImplementor __CreateIMultipleFilesListenerImplementor()
+        IMultipleFilesListenerImplementor __CreateIMultipleFilesListenerImplementor()
         {
-            return new MonoMultipleFilesListenerImplementor(this);
+            return new IMultipleFilesListenerImplementor(this);
         }
 
         public event global::System.EventHandler<SingleFileEventArgs> SingleFile
         {
             add
             {
-                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ISingleFileListener, MonoSingleFileListenerImplementor>(
+                EventHelper.AddEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ISingleFileListener, ISingleFileListenerImplementor>(
                     ref weak_implementor_SetSingleFileListener,
                     __CreateISingleFileListenerImplementor,
                     SetSingleFileListener,
@@ -1507,17 +1505,17 @@ namespace pdftron.Demo.Dialog
 
             remove
             {
-                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ISingleFileListener, MonoSingleFileListenerImplementor>(
+                EventHelper.RemoveEventHandler<global::pdftron.Demo.Dialog.FilePickerDialogFragment.ISingleFileListener, ISingleFileListenerImplementor>(
                     ref weak_implementor_SetSingleFileListener,
-                    MonoSingleFileListenerImplementor.__IsEmpty,
+                    ISingleFileListenerImplementor.__IsEmpty,
                     __v => SetSingleFileListener(null),
                     __h => __h.Handler -= value);
             }
         }
 
-        MonoSingleFileListenerImplementor __CreateISingleFileListenerImplementor()
+        ISingleFileListenerImplementor __CreateISingleFileListenerImplementor()
         {
-            return new MonoSingleFileListenerImplementor(this);
+            return new ISingleFileListenerImplementor(this);
         }
 
         #endregion
@@ -1565,16 +1563,16 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("com/pdftron/demo/dialog/FilePickerDialogFragment$ExternalFolderListener", DoNotGenerateAcw = true)]
         internal class IExternalFolderListenerInvoker : global::Java.Lang.Object, IExternalFolderListener
         {
-            internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$ExternalFolderListener", typeof(IExternalFolderListenerInvoker));
+            internal static readonly JniPeerMembers _members = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$ExternalFolderListener", typeof(IExternalFolderListenerInvoker));
 
             static IntPtr java_class_ref
             {
-                get { return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle; }
+                get { return _members.JniPeerType.PeerReference.Handle; }
             }
 
             public override JniPeerMembers JniPeerMembers
             {
-                get { return _JniMarshal_PeerMembers; }
+                get { return _members; }
             }
 
             /// <summary>
@@ -1588,7 +1586,7 @@ namespace pdftron.Demo.Dialog
 
             protected override global::System.Type ThresholdType
             {
-                get { return _JniMarshal_PeerMembers.ManagedPeerType; }
+                get { return _members.ManagedPeerType; }
             }
 
             IntPtr class_ref;
@@ -1704,18 +1702,18 @@ namespace pdftron.Demo.Dialog
         /// OnExternalFolderSelected on this managed object.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_ExternalFolderListenerImplementor")]
-        internal sealed class MonoExternalFolderListenerImplementor : global::Java.Lang.Object, IExternalFolderListener
+        internal sealed class IExternalFolderListenerImplementor : global::Java.Lang.Object, IExternalFolderListener
         {
             object sender;
 
             public global::System.EventHandler<ExternalFolderEventArgs> Handler;
 
-            public MonoExternalFolderListenerImplementor(object sender) :
+            public IExternalFolderListenerImplementor(object sender) :
                 base(
                     global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_ExternalFolderListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
             {
-                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(object)this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
                 this.sender = sender;
             }
 
@@ -1732,7 +1730,7 @@ namespace pdftron.Demo.Dialog
             /// The event helper calls this after each removal to decide whether to detach the Java
             /// listener.
             /// </summary>
-            internal static bool __IsEmpty (MonoExternalFolderListenerImplementor value)
+            internal static bool __IsEmpty (IExternalFolderListenerImplementor value)
             {
                 return value.Handler == null;
             }
@@ -1741,16 +1739,16 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("com/pdftron/demo/dialog/FilePickerDialogFragment$LocalFolderListener", DoNotGenerateAcw = true)]
         internal class ILocalFolderListenerInvoker : global::Java.Lang.Object, ILocalFolderListener
         {
-            internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$LocalFolderListener", typeof(ILocalFolderListenerInvoker));
+            internal static readonly JniPeerMembers _members = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$LocalFolderListener", typeof(ILocalFolderListenerInvoker));
 
             static IntPtr java_class_ref
             {
-                get { return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle; }
+                get { return _members.JniPeerType.PeerReference.Handle; }
             }
 
             public override JniPeerMembers JniPeerMembers
             {
-                get { return _JniMarshal_PeerMembers; }
+                get { return _members; }
             }
 
             protected override IntPtr ThresholdClass
@@ -1760,7 +1758,7 @@ namespace pdftron.Demo.Dialog
 
             protected override global::System.Type ThresholdType
             {
-                get { return _JniMarshal_PeerMembers.ManagedPeerType; }
+                get { return _members.ManagedPeerType; }
             }
 
             IntPtr class_ref;
@@ -1852,18 +1850,18 @@ namespace pdftron.Demo.Dialog
         }
 
         [global::Android.Runtime.RegisterAttribute("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_LocalFolderListenerImplementor")]
-        internal sealed class MonoLocalFolderListenerImplementor : global::Java.Lang.Object, ILocalFolderListener
+        internal sealed class ILocalFolderListenerImplementor : global::Java.Lang.Object, ILocalFolderListener
         {
             object sender;
 
             public global::System.EventHandler<LocalFolderEventArgs> Handler;
 
-            public MonoLocalFolderListenerImplementor(object sender) :
+            public ILocalFolderListenerImplementor(object sender) :
                 base(
                     global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_LocalFolderListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
             {
-                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(object)this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
                 this.sender = sender;
             }
 
@@ -1874,7 +1872,7 @@ namespace pdftron.Demo.Dialog
                     __h(sender, new LocalFolderEventArgs (p0, p1, p2));
             }
 
-            internal static bool __IsEmpty (MonoLocalFolderListenerImplementor value)
+            internal static bool __IsEmpty (ILocalFolderListenerImplementor value)
             {
                 return value.Handler == null;
             }
@@ -1883,16 +1881,16 @@ namespace pdftron.Demo.Dialog
         [global::Android.Runtime.RegisterAttribute("com/pdftron/demo/dialog/FilePickerDialogFragment$MultipleFilesListener", DoNotGenerateAcw = true)]
         internal class IMultipleFilesListenerInvoker : global::Java.Lang.Object, IMultipleFilesListener
         {
-            internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$MultipleFilesListener", typeof(IMultipleFilesListenerInvoker));
+            internal static readonly JniPeerMembers _members = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$MultipleFilesListener", typeof(IMultipleFilesListenerInvoker));
 
             static IntPtr java_class_ref
             {
-                get { return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle; }
+                get { return _members.JniPeerType.PeerReference.Handle; }
             }
 
             public override JniPeerMembers JniPeerMembers
             {
-                get { return _JniMarshal_PeerMembers; }
+                get { return _members; }
             }
 
             protected override IntPtr ThresholdClass
@@ -1902,7 +1900,7 @@ namespace pdftron.Demo.Dialog
 
             protected override global::System.Type ThresholdType
             {
-                get { return _JniMarshal_PeerMembers.ManagedPeerType; }
+                get { return _members.ManagedPeerType; }
             }
 
             IntPtr class_ref;
@@ -1990,18 +1988,18 @@ namespace pdftron.Demo.Dialog
         }
 
         [global::Android.Runtime.RegisterAttribute("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_MultipleFilesListenerImplementor")]
-        internal sealed class MonoMultipleFilesListenerImplementor : global::Java.Lang.Object, IMultipleFilesListener
+        internal sealed class IMultipleFilesListenerImplementor : global::Java.Lang.Object, IMultipleFilesListener
         {
             object sender;
 
             public global::System.EventHandler<MultipleFilesEventArgs> Handler;
 
-            public MonoMultipleFilesListenerImplementor(object sender) :
+            public IMultipleFilesListenerImplementor(object sender) :
                 base(
                     global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_MultipleFilesListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
             {
-                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(object)this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
                 this.sender = sender;
             }
 
@@ -2012,7 +2010,7 @@ namespace pdftron.Demo.Dialog
                     __h(sender, new MultipleFilesEventArgs (p0, p1));
             }
 
-            internal static bool __IsEmpty (MonoMultipleFilesListenerImplementor value)
+            internal static bool __IsEmpty (IMultipleFilesListenerImplementor value)
             {
                 return value.Handler == null;
             }
@@ -2025,29 +2023,29 @@ namespace pdftron.Demo.Dialog
         [Register ("com/pdftron/demo/dialog/FilePickerDialogFragment$PopulateFavoriteFileListTask", DoNotGenerateAcw=true)]
         protected internal class PopulateFavoriteFileListTask : global::pdftron.PDF.Tools.Utils.CustomAsyncTask {
 
-            internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new XAPeerMembers ("com/pdftron/demo/dialog/FilePickerDialogFragment$PopulateFavoriteFileListTask", typeof (PopulateFavoriteFileListTask));
+            internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/demo/dialog/FilePickerDialogFragment$PopulateFavoriteFileListTask", typeof (PopulateFavoriteFileListTask));
 
             internal static new IntPtr class_ref {
                 get {
-                    return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle;
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
 
             public override global::Java.Interop.JniPeerMembers JniPeerMembers {
                 get {
-                    return _JniMarshal_PeerMembers;
+                    return _members;
                 }
             }
 
             protected override IntPtr ThresholdClass {
                 get {
-                    return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle;
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
 
             protected override global::System.Type ThresholdType {
                 get {
-                    return _JniMarshal_PeerMembers.ManagedPeerType;
+                    return _members.ManagedPeerType;
                 }
             }
 
@@ -2095,8 +2093,8 @@ namespace pdftron.Demo.Dialog
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
-                    JniObjectReference _result = _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_result.Handle, JniHandleOwnership.TransferLocalRef);
+                    JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     // With a null array nothing was allocated, so there is nothing to copy back or
                     // free.
@@ -2137,8 +2135,8 @@ namespace pdftron.Demo.Dialog
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
-                    JniObjectReference _result = _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Void> (_result.Handle, JniHandleOwnership.TransferLocalRef);
+                    JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Void> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     if (p0 != null) {
                         JNIEnv.CopyArray (native_p0, p0);
@@ -2174,7 +2172,7 @@ namespace pdftron.Demo.Dialog
                 const string __id = "onPostExecute.(Ljava/lang/Void;)V";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             }
 
         }
@@ -2186,29 +2184,29 @@ namespace pdftron.Demo.Dialog
         [Register ("com/pdftron/demo/dialog/FilePickerDialogFragment$PopulateRecentFileListTask", DoNotGenerateAcw=true)]
         protected internal class PopulateRecentFileListTask : global::pdftron.PDF.Tools.Utils.CustomAsyncTask {
 
-            internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new XAPeerMembers ("com/pdftron/demo/dialog/FilePickerDialogFragment$PopulateRecentFileListTask", typeof (PopulateRecentFileListTask));
+            internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/demo/dialog/FilePickerDialogFragment$PopulateRecentFileListTask", typeof (PopulateRecentFileListTask));
 
             internal static new IntPtr class_ref {
                 get {
-                    return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle;
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
 
             public override global::Java.Interop.JniPeerMembers JniPeerMembers {
                 get {
-                    return _JniMarshal_PeerMembers;
+                    return _members;
                 }
             }
 
             protected override IntPtr ThresholdClass {
                 get {
-                    return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle;
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
 
             protected override global::System.Type ThresholdType {
                 get {
-                    return _JniMarshal_PeerMembers.ManagedPeerType;
+                    return _members.ManagedPeerType;
                 }
             }
 
@@ -2244,8 +2242,8 @@ namespace pdftron.Demo.Dialog
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
-                    JniObjectReference _result = _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_result.Handle, JniHandleOwnership.TransferLocalRef);
+                    JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     if (p0 != null) {
                         JNIEnv.CopyArray (native_p0, p0);
@@ -2282,8 +2280,8 @@ namespace pdftron.Demo.Dialog
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                     __args [0] = new JniArgumentValue (native_p0);
-                    JniObjectReference _result = _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Void> (_result.Handle, JniHandleOwnership.TransferLocalRef);
+                    JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Void> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
                     if (p0 != null) {
                         JNIEnv.CopyArray (native_p0, p0);
@@ -2315,7 +2313,7 @@ namespace pdftron.Demo.Dialog
                 const string __id = "onPostExecute.(Ljava/lang/Void;)V";
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                _JniMarshal_PeerMembers.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             }
 
         }
@@ -2328,16 +2326,16 @@ namespace pdftron.Demo.Dialog
             /// JniPeerMembers type, because interface invokers wrap objects of arbitrary Java
             /// classes.
             /// </summary>
-            internal static readonly JniPeerMembers _JniMarshal_PeerMembers = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$SingleFileListener", typeof(ISingleFileListenerInvoker));
+            internal static readonly JniPeerMembers _members = new JniPeerMembers("com/pdftron/demo/dialog/FilePickerDialogFragment$SingleFileListener", typeof(ISingleFileListenerInvoker));
 
             static IntPtr java_class_ref
             {
-                get { return _JniMarshal_PeerMembers.JniPeerType.PeerReference.Handle; }
+                get { return _members.JniPeerType.PeerReference.Handle; }
             }
 
             public override JniPeerMembers JniPeerMembers
             {
-                get { return _JniMarshal_PeerMembers; }
+                get { return _members; }
             }
 
             protected override IntPtr ThresholdClass
@@ -2347,7 +2345,7 @@ namespace pdftron.Demo.Dialog
 
             protected override global::System.Type ThresholdType
             {
-                get { return _JniMarshal_PeerMembers.ManagedPeerType; }
+                get { return _members.ManagedPeerType; }
             }
 
             IntPtr class_ref;
@@ -2436,18 +2434,18 @@ namespace pdftron.Demo.Dialog
         }
 
         [global::Android.Runtime.RegisterAttribute("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_SingleFileListenerImplementor")]
-        internal sealed class MonoSingleFileListenerImplementor : global::Java.Lang.Object, ISingleFileListener
+        internal sealed class ISingleFileListenerImplementor : global::Java.Lang.Object, ISingleFileListener
         {
             object sender;
 
             public global::System.EventHandler<SingleFileEventArgs> Handler;
 
-            public MonoSingleFileListenerImplementor(object sender) :
+            public ISingleFileListenerImplementor(object sender) :
                 base(
                     global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/pdftron/demo/dialog/FilePickerDialogFragment_SingleFileListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
             {
-                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)(object)this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
                 this.sender = sender;
             }
 
@@ -2458,7 +2456,7 @@ namespace pdftron.Demo.Dialog
                     __h(sender, new SingleFileEventArgs (p0, p1));
             }
 
-            internal static bool __IsEmpty (MonoSingleFileListenerImplementor value)
+            internal static bool __IsEmpty (ISingleFileListenerImplementor value)
             {
                 return value.Handler == null;
             }

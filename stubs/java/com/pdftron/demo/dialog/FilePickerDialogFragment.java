@@ -194,8 +194,8 @@ public class FilePickerDialogFragment extends DialogFragment implements Toolbar.
     }
 
     protected void saveLastAccessLocation(boolean forFolders, int viewMode, String location) {
-        sLastViewMode[forFolders ? 1 : 0] = viewMode;
-        sLastLocation[forFolders ? 1 : 0] = location;
+        sLastViewMode[forFolders ? DIALOG_MODE_FOLDERS : DIALOG_MODE_FILES] = viewMode;
+        sLastLocation[forFolders ? DIALOG_MODE_FOLDERS : DIALOG_MODE_FILES] = location;
     }
 
     public void setSingleFileListener(SingleFileListener listener) { mSingleFileListener = listener; }
