@@ -14,8 +14,7 @@ namespace Com.Torrezo.Cropper.Cropwindow.Edge {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/torrezo/cropper/cropwindow/edge/Edge", typeof (Edge));
 
 		/// <summary>
-		/// 'new' hides the base Enum's class_ref, so code in this assembly gets Edge's Java class
-		/// rather than Enum's.
+		/// Handle of Edge's Java class, shared by all instances.
 		/// </summary>
 		internal static new IntPtr class_ref {
 			get {
@@ -53,7 +52,7 @@ namespace Com.Torrezo.Cropper.Cropwindow.Edge {
 			get {
 				// The key is the field name, a dot, then the field's JNI type, and a wrong type
 				// string fails the lookup. Each read fetches the Java field again and hands its
-				// local reference to the returned wrapper, so nothing is cached on the C# side.
+				// local reference to GetObject, which gives back the existing wrapper of that object.
 				return GetObject<global::Com.Torrezo.Cropper.Cropwindow.Edge.Edge> (_members.StaticFields.GetObjectValue ("BOTTOM.Lcom/torrezo/cropper/cropwindow/edge/Edge;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}

@@ -50,10 +50,10 @@ namespace Com.Torrezo.Cropper.Cropwindow.Edge {
 			try {
 				// Passing the runtime type lets a C# subclass get its own Java class instead of
 				// EdgePair's.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The handle must be set before FinishCreateInstance, which runs the Java
 				// constructor on the object this wrapper now holds.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 			}

@@ -64,10 +64,10 @@ namespace pdftron.Demo.App
 			try {
 				// The Java object is created for the actual runtime type, so a managed subclass
 				// gets its own Java class instead of this one.
-				JniObjectReference peerReference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference is handed over and converted by SetHandle, so it must not be
 				// freed here as well.
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only after the handle is set, so callbacks it makes
 				// into managed code already find this instance bound.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -21,7 +21,7 @@ namespace pdftron.Demo.Browser
 
         /// <summary>
         /// This is a peer for a Java enum. Each constant is fetched from its Java static field on
-        /// every access, so instances should be compared with Equals, not by managed reference.
+        /// every access, and GetObject gives back the existing wrapper of that constant.
         /// </summary>
         [Register("com/pdftron/demo/browser/FilesComponent$UiUpdateEvent", DoNotGenerateAcw = true)]
         public sealed class UiUpdateEvent : Java.Lang.Enum
@@ -353,8 +353,8 @@ namespace pdftron.Demo.Browser
         }
 
         /// <summary>
-        /// The runtime uses this constructor to wrap an existing Java object. It must call the Java
-        /// constructor and must not create any new instance.
+        /// The runtime uses this constructor to wrap an existing Java object. It must not call the
+        /// Java constructor or create a new instance.
         /// </summary>
         protected FilesComponent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {

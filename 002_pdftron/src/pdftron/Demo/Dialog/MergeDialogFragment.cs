@@ -57,21 +57,21 @@ namespace pdftron.Demo.Dialog
                 // Each read builds a new managed wrapper over the Java ArrayList and takes
                 // ownership of the local reference from GetObjectValue. The field string must
                 // match the Java field name and its type descriptor exactly.
-                return Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mFileList.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mFileList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 // ToLocalJniHandle yields a local reference to a Java list for the value. After
                 // SetValue the Java field keeps its own reference, so the local one is always
                 // released in finally, even when SetValue throws.
-                IntPtr intPtr = Android.Runtime.JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = Android.Runtime.JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("mFileList.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this, new Java.Interop.JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("mFileList.Ljava/util/ArrayList;", this, new Java.Interop.JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -83,11 +83,11 @@ namespace pdftron.Demo.Dialog
             {
                 // "I" is the JNI descriptor for a Java int. A mismatch with the Java field type
                 // makes the lookup fail.
-                return _members.InstanceFields.GetInt32Value("mInitialNumInvalid.I", (Java.Interop.IJavaPeerable)this);
+                return _members.InstanceFields.GetInt32Value("mInitialNumInvalid.I", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("mInitialNumInvalid.I", (Java.Interop.IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("mInitialNumInvalid.I", this, value);
             }
         }
 
@@ -96,18 +96,18 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mSelectedFileList.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mSelectedFileList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
-                IntPtr intPtr = Android.Runtime.JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = Android.Runtime.JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("mSelectedFileList.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this, new Java.Interop.JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("mSelectedFileList.Ljava/util/ArrayList;", this, new Java.Interop.JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -117,18 +117,18 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mTempFileList.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return Android.Runtime.JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("mTempFileList.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
-                IntPtr intPtr = Android.Runtime.JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = Android.Runtime.JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("mTempFileList.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this, new Java.Interop.JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("mTempFileList.Ljava/util/ArrayList;", this, new Java.Interop.JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -195,8 +195,8 @@ namespace pdftron.Demo.Dialog
             }
             // GetType() rather than the declared type lets a managed subclass be created as its
             // own Java type, so its overrides are reached from Java.
-            Java.Interop.JniObjectReference jniObjectReference = MergeDialogFragment._members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-            SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+            Java.Interop.JniObjectReference __r = MergeDialogFragment._members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             // FinishCreateInstance runs the Java no-argument constructor only after SetHandle, so
             // callbacks raised during construction already find this peer.
             MergeDialogFragment._members.InstanceMethods.FinishCreateInstance("()V", this, null);
@@ -221,7 +221,7 @@ namespace pdftron.Demo.Dialog
         {
             // Arguments come from Java with DoNotTransfer: Java still owns these references, and
             // the wrappers must not delete them.
-            var del = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
             // The three lists are wrapped, not copied. Changes made through them are seen by the
             // Java caller.
@@ -229,7 +229,7 @@ namespace pdftron.Demo.Dialog
             IList<string> p1 = JavaList<string>.FromJniHandle(native_p1, JniHandleOwnership.DoNotTransfer);
             IList<string> p2 = JavaList<string>.FromJniHandle(native_p2, JniHandleOwnership.DoNotTransfer);
 
-            del.AddInitialFiles(p0, p1, p2);
+            __this.AddInitialFiles(p0, p1, p2);
         }
 
         [Register("addInitialFiles", "(Ljava/util/ArrayList;Ljava/util/ArrayList;Ljava/util/ArrayList;)V", "GetAddInitialFiles_Ljava_util_ArrayList_Ljava_util_ArrayList_Ljava_util_ArrayList_Handler")]
@@ -238,24 +238,24 @@ namespace pdftron.Demo.Dialog
             // All three local references are made before the try, and the finally block releases
             // them whether or not the Java method throws. This keeps the JNI local reference table
             // from filling on repeated calls.
-            IntPtr intPtr = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
-            IntPtr intPtr2 = Android.Runtime.JavaList<string>.ToLocalJniHandle(p1);
-            IntPtr intPtr3 = Android.Runtime.JavaList<string>.ToLocalJniHandle(p2);
+            IntPtr native_p0 = Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle(p0);
+            IntPtr native_p1 = Android.Runtime.JavaList<string>.ToLocalJniHandle(p1);
+            IntPtr native_p2 = Android.Runtime.JavaList<string>.ToLocalJniHandle(p2);
             try
             {
-                Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[3];
-                *ptr = new Java.Interop.JniArgumentValue(intPtr);
-                ptr[1] = new Java.Interop.JniArgumentValue(intPtr2);
-                ptr[2] = new Java.Interop.JniArgumentValue(intPtr3);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
+                __args[0] = new Java.Interop.JniArgumentValue(native_p0);
+                __args[1] = new Java.Interop.JniArgumentValue(native_p1);
+                __args[2] = new Java.Interop.JniArgumentValue(native_p2);
                 // Invoked virtually, so a Java subclass override of addInitialFiles runs instead
                 // of the base method.
-                MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("addInitialFiles.(Ljava/util/ArrayList;Ljava/util/ArrayList;Ljava/util/ArrayList;)V", this, ptr);
+                MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("addInitialFiles.(Ljava/util/ArrayList;Ljava/util/ArrayList;Ljava/util/ArrayList;)V", this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
-                JNIEnv.DeleteLocalRef(intPtr3);
+                JNIEnv.DeleteLocalRef(native_p0);
+                JNIEnv.DeleteLocalRef(native_p1);
+                JNIEnv.DeleteLocalRef(native_p2);
             }
         }
 
@@ -271,20 +271,20 @@ namespace pdftron.Demo.Dialog
 
         private static bool n_CanAddFile_Lcom_pdftron_pdf_model_FileInfo_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var del = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
             FileInfo p0 = Java.Lang.Object.GetObject<FileInfo>(native_p0, JniHandleOwnership.DoNotTransfer);
 
-            bool __ret = del.CanAddFile(p0);
+            bool __ret = __this.CanAddFile(p0);
             return __ret;
         }
 
         [Register("canAddFile", "(Lcom/pdftron/pdf/model/FileInfo;)Z", "GetCanAddFile_Lcom_pdftron_pdf_model_FileInfo_Handler")]
         protected virtual unsafe bool CanAddFile(FileInfo p0)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[1];
-            *ptr = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;)Z", this, ptr);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+            __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;)Z", this, __args);
         }
 
         private static Delegate cb_canAddFile_Lcom_pdftron_pdf_model_FileInfo_Z;
@@ -302,11 +302,11 @@ namespace pdftron.Demo.Dialog
         /// </summary>
         private static bool n_CanAddFile_Lcom_pdftron_pdf_model_FileInfo_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
         {
-            var del = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
             FileInfo p0 = Java.Lang.Object.GetObject<FileInfo>(native_p0, JniHandleOwnership.DoNotTransfer);
 
-            bool __ret = del.CanAddFile(p0, p1);
+            bool __ret = __this.CanAddFile(p0, p1);
             return __ret;
         }
 
@@ -317,10 +317,10 @@ namespace pdftron.Demo.Dialog
         [Register("canAddFile", "(Lcom/pdftron/pdf/model/FileInfo;Z)Z", "GetCanAddFile_Lcom_pdftron_pdf_model_FileInfo_ZHandler")]
         protected virtual unsafe bool CanAddFile(FileInfo p0, bool p1)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[2];
-            *ptr = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            ptr[1] = new Java.Interop.JniArgumentValue(p1);
-            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;Z)Z", this, ptr);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
+            __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+            __args[1] = new Java.Interop.JniArgumentValue(p1);
+            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;Z)Z", this, __args);
         }
 
         private static Delegate cb_handleAddDocument;
@@ -357,11 +357,11 @@ namespace pdftron.Demo.Dialog
 
         private static void n_InitParams_Lcom_pdftron_demo_dialog_MergeDialogFragment_MergeDialogFragmentListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var del = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
             MergeDialogFragment.IMergeDialogFragmentListener p0 = Java.Lang.Object.GetObject<MergeDialogFragment.IMergeDialogFragmentListener>(native_p0, JniHandleOwnership.DoNotTransfer);
 
-            del.InitParams(p0);
+            __this.InitParams(p0);
         }
 
         /// <summary>
@@ -371,9 +371,9 @@ namespace pdftron.Demo.Dialog
         [Register("initParams", "(Lcom/pdftron/demo/dialog/MergeDialogFragment$MergeDialogFragmentListener;)V", "GetInitParams_Lcom_pdftron_demo_dialog_MergeDialogFragment_MergeDialogFragmentListener_Handler")]
         public virtual unsafe void InitParams(MergeDialogFragment.IMergeDialogFragmentListener p0)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[1];
-            *ptr = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("initParams.(Lcom/pdftron/demo/dialog/MergeDialogFragment$MergeDialogFragmentListener;)V", this, ptr);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+            __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("initParams.(Lcom/pdftron/demo/dialog/MergeDialogFragment$MergeDialogFragmentListener;)V", this, __args);
         }
 
         /// <summary>
@@ -384,25 +384,23 @@ namespace pdftron.Demo.Dialog
         [Register("newInstance", "(Ljava/util/ArrayList;I)Lcom/pdftron/demo/dialog/MergeDialogFragment;", "")]
         public static unsafe MergeDialogFragment NewInstance(IList<FileInfo> p0, int p1)
         {
-            IntPtr intPtr = Android.Runtime.JavaList<FileInfo>.ToLocalJniHandle(p0);
-            MergeDialogFragment @object;
+            IntPtr native_p0 = Android.Runtime.JavaList<FileInfo>.ToLocalJniHandle(p0);
             try
             {
-                Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[2];
-                *ptr = new Java.Interop.JniArgumentValue(intPtr);
-                ptr[1] = new Java.Interop.JniArgumentValue(p1);
-                Java.Interop.JniObjectReference jniObjectReference = MergeDialogFragment._members.StaticMethods.InvokeObjectMethod("newInstance.(Ljava/util/ArrayList;I)Lcom/pdftron/demo/dialog/MergeDialogFragment;", ptr);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
+                __args[0] = new Java.Interop.JniArgumentValue(native_p0);
+                __args[1] = new Java.Interop.JniArgumentValue(p1);
+                Java.Interop.JniObjectReference __rm = MergeDialogFragment._members.StaticMethods.InvokeObjectMethod("newInstance.(Ljava/util/ArrayList;I)Lcom/pdftron/demo/dialog/MergeDialogFragment;", __args);
                 // The returned local reference is handed to the wrapper with TransferLocalRef, so
                 // only the list handle is deleted in finally.
-                @object = Java.Lang.Object.GetObject<MergeDialogFragment>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<MergeDialogFragment>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
                 // Runs even if the Java factory throws, so the temporary list reference is never
                 // leaked.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
-            return @object;
         }
 
         private static Delegate cb_onFilesReordered;
@@ -444,9 +442,9 @@ namespace pdftron.Demo.Dialog
         [Register("onFilterResultsPublished", "(I)V", "GetOnFilterResultsPublished_IHandler")]
         public virtual unsafe void OnFilterResultsPublished(int p0)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[1];
-            *ptr = new Java.Interop.JniArgumentValue(p0);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onFilterResultsPublished.(I)V", this, ptr);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+            __args[0] = new Java.Interop.JniArgumentValue(p0);
+            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onFilterResultsPublished.(I)V", this, __args);
         }
 
         private static Delegate cb_onMenuItemClick_Landroid_view_MenuItem_;
@@ -461,22 +459,22 @@ namespace pdftron.Demo.Dialog
 
         private static bool n_OnMenuItemClick_Landroid_view_MenuItem_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var del = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
             Android.Views.IMenuItem p0 = Java.Lang.Object.GetObject<Android.Views.IMenuItem>(native_p0, JniHandleOwnership.DoNotTransfer);
 
-            bool __ret = del.OnMenuItemClick(p0);
+            bool __ret = __this.OnMenuItemClick(p0);
             return __ret;
         }
 
         [Register("onMenuItemClick", "(Landroid/view/MenuItem;)Z", "GetOnMenuItemClick_Landroid_view_MenuItem_Handler")]
         public virtual unsafe bool OnMenuItemClick(Android.Views.IMenuItem p0)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[1];
-            *ptr = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)(object)p0).Handle);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+            __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
             // The menu item's Java handle is passed directly. The return value is Java's answer to
             // whether the click was consumed.
-            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("onMenuItemClick.(Landroid/view/MenuItem;)Z", this, ptr);
+            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("onMenuItemClick.(Landroid/view/MenuItem;)Z", this, __args);
         }
 
         private static Delegate cb_onMultipleFilesSelected_ILjava_util_ArrayList_;
@@ -491,13 +489,13 @@ namespace pdftron.Demo.Dialog
 
         private static void n_OnMultipleFilesSelected_ILjava_util_ArrayList_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
-            var del = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var __this = Java.Lang.Object.GetObject<MergeDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
             // The FileInfo list is wrapped over Java's ArrayList with DoNotTransfer, because the
             // Java caller keeps ownership.
             IList<FileInfo> p1 = JavaList<FileInfo>.FromJniHandle(native_p1, JniHandleOwnership.DoNotTransfer);
 
-            del.OnMultipleFilesSelected(p0, p1);
+            __this.OnMultipleFilesSelected(p0, p1);
         }
 
         /// <summary>
@@ -507,17 +505,17 @@ namespace pdftron.Demo.Dialog
         [Register("onMultipleFilesSelected", "(ILjava/util/ArrayList;)V", "GetOnMultipleFilesSelected_ILjava_util_ArrayList_Handler")]
         public virtual unsafe void OnMultipleFilesSelected(int p0, IList<FileInfo> p1)
         {
-            IntPtr intPtr = Android.Runtime.JavaList<FileInfo>.ToLocalJniHandle(p1);
+            IntPtr native_p1 = Android.Runtime.JavaList<FileInfo>.ToLocalJniHandle(p1);
             try
             {
-                Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[2];
-                *ptr = new Java.Interop.JniArgumentValue(p0);
-                ptr[1] = new Java.Interop.JniArgumentValue(intPtr);
-                MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onMultipleFilesSelected.(ILjava/util/ArrayList;)V", this, ptr);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
+                __args[0] = new Java.Interop.JniArgumentValue(p0);
+                __args[1] = new Java.Interop.JniArgumentValue(native_p1);
+                MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onMultipleFilesSelected.(ILjava/util/ArrayList;)V", this, __args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p1);
             }
         }
 
@@ -539,9 +537,9 @@ namespace pdftron.Demo.Dialog
         [Register("onShowFileInfo", "(I)V", "GetOnShowFileInfo_IHandler")]
         public virtual unsafe void OnShowFileInfo(int p0)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[1];
-            *ptr = new Java.Interop.JniArgumentValue(p0);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onShowFileInfo.(I)V", this, ptr);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+            __args[0] = new Java.Interop.JniArgumentValue(p0);
+            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onShowFileInfo.(I)V", this, __args);
         }
 
         private static Delegate cb_updateSpanCount_I;
@@ -562,9 +560,9 @@ namespace pdftron.Demo.Dialog
         [Register("updateSpanCount", "(I)V", "GetUpdateSpanCount_IHandler")]
         public virtual unsafe void UpdateSpanCount(int p0)
         {
-            Java.Interop.JniArgumentValue* ptr = stackalloc Java.Interop.JniArgumentValue[1];
-            *ptr = new Java.Interop.JniArgumentValue(p0);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("updateSpanCount.(I)V", this, ptr);
+            Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+            __args[0] = new Java.Interop.JniArgumentValue(p0);
+            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("updateSpanCount.(I)V", this, __args);
         }
 
         /// <summary>
@@ -664,7 +662,7 @@ namespace pdftron.Demo.Dialog
             {
                 // Entry point when Java calls onMergeConfirmed on a managed listener. Arguments
                 // are borrowed, never owned, so DoNotTransfer is used throughout.
-                var del = Java.Lang.Object.GetObject<MergeDialogFragment.IMergeDialogFragmentListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                var __this = Java.Lang.Object.GetObject<MergeDialogFragment.IMergeDialogFragmentListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 
                 IList<FileInfo> p0 = JavaList<FileInfo>.FromJniHandle(native_p0, JniHandleOwnership.DoNotTransfer);
                 IList<FileInfo> p1 = JavaList<FileInfo>.FromJniHandle(native_p1, JniHandleOwnership.DoNotTransfer);
@@ -672,7 +670,7 @@ namespace pdftron.Demo.Dialog
                 // owned by the caller.
                 string p2 = JNIEnv.GetString(native_p2, JniHandleOwnership.DoNotTransfer);
 
-                del.OnMergeConfirmed(p0, p1, p2);
+                __this.OnMergeConfirmed(p0, p1, p2);
             }
 
             IntPtr id_onMergeConfirmed_Ljava_util_ArrayList_Ljava_util_ArrayList_Ljava_lang_String_;
@@ -691,7 +689,7 @@ namespace pdftron.Demo.Dialog
                 __args[0] = new JValue(native_p0);
                 __args[1] = new JValue(native_p1);
                 __args[2] = new JValue(native_p2);
-                // A non-virtual-free call on the object's own handle, which dispatches to the Java
+                // A virtual call on the object's own handle, which dispatches to the Java
                 // implementation of onMergeConfirmed.
                 JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_onMergeConfirmed_Ljava_util_ArrayList_Ljava_util_ArrayList_Ljava_lang_String_, __args);
                 JNIEnv.DeleteLocalRef(native_p0);
@@ -699,7 +697,7 @@ namespace pdftron.Demo.Dialog
                 JNIEnv.DeleteLocalRef(native_p2);
             }
             /// <summary>
-            /// `new` hides the outer class's _members, so members of the invoker resolve against
+            /// This shadows the outer class's _members, so members of the invoker resolve against
             /// the listener interface, not the dialog class.
             /// </summary>
             internal static new readonly Java.Interop.JniPeerMembers _members = new Java.Interop.JniPeerMembers("com/pdftron/demo/dialog/MergeDialogFragment$MergeDialogFragmentListener", typeof(MergeDialogFragment.IMergeDialogFragmentListenerInvoker));

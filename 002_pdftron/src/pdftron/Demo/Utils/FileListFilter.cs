@@ -264,9 +264,9 @@ namespace pdftron.Demo.Utils
             {
                 // The handler is copied to a local first, so that unsubscribing on another thread
                 // between the check and the call cannot give a null call.
-                EventHandler<FilterPublishEventArgs> handler = this.Handler;
-                if (handler != null)
-                    handler(this.sender, new FilterPublishEventArgs(p0, p1));
+                EventHandler<FilterPublishEventArgs> __h = this.Handler;
+                if (__h != null)
+                    __h(this.sender, new FilterPublishEventArgs(p0, p1));
             }
 
             /// <summary>
