@@ -39,6 +39,7 @@ namespace Bindings.Tests {
 
 		class Merge : MergeDialogFragment {
 			internal const string Types = BundleFileTypes, Paths = BundleFilePaths, Names = BundleFileNames, Screen = BundleScreenId;
+			internal const int Request = SelectFileRequest;
 			public Merge (Bundle args) { Arguments = args; OnCreate (null); }
 			public IList Files => MFileList;
 			public int Invalid => MInitialNumInvalid;
@@ -209,7 +210,7 @@ namespace Bindings.Tests {
 			var m = new Merge (args);
 			Assert.Equal ((2, 1), (m.Files.Count, m.Invalid));
 			Assert.False (m.CanAdd (Info (dir, "sub")));
-			m.OnMultipleFilesSelected (0, new List<FileInfo> { Info (dir, "a.pdf"), Info (dir, "c.pdf") });
+			m.OnMultipleFilesSelected (Merge.Request, new List<FileInfo> { Info (dir, "a.pdf"), Info (dir, "c.pdf") });
 			Assert.Equal (3, m.Files.Count);
 
 			m.Add ();

@@ -14,7 +14,7 @@ using Xunit;
 
 public class Part002FilesTests
 {
-    static FileInfo F(string name) => new FileInfo(2, new Java.IO.File("/docs/" + name));
+    static FileInfo Info(string name) => new FileInfo(2, new Java.IO.File("/docs/" + name));
     static string Name(object f) => ((FileInfo)f).File.Name;
 
     class ByName : Java.Lang.Object, Java.Util.IComparator
@@ -72,13 +72,13 @@ public class Part002FilesTests
         var fields = new JniPeerMembers("com/pdftron/demo/browser/FilesComponent", typeof(FilesComponent)).InstanceFields;
         var files = new JniPeerMembers("com/pdftron/demo/browser/FilesViewModel", typeof(FilesViewModel)).InstanceFields;
         string[] Files() => JavaList.FromJniHandle(files.GetObjectValue("mFiles.Ljava/util/ArrayList;", vm).Handle, JniHandleOwnership.TransferLocalRef).Cast<object>().Select(Name).ToArray();
-        FileInfo b = F("b.pdf");
+        FileInfo b = Info("b.pdf");
         browser.AddFile(b);
-        browser.AddFile(F("c.pdf"));
-        browser.AddFile(F("a.pdf"));
+        browser.AddFile(Info("c.pdf"));
+        browser.AddFile(Info("a.pdf"));
         Assert.Equal(new[] { "a.pdf", "b.pdf", "c.pdf" }, Files());
         browser.DeleteFile(b);
-        browser.DeleteFile(F("a.pdf")); // not the same file: nothing is removed
+        browser.DeleteFile(Info("a.pdf")); // not the same file: nothing is removed
         Assert.Equal(new[] { "a.pdf", "c.pdf" }, Files());
         browser.SetSortMode(new ByName(-1));
         Assert.Equal(new[] { "c.pdf", "a.pdf" }, Files());
@@ -120,7 +120,7 @@ public class Part002FilesTests
     static (Listener, FileListFilter) Filter(params string[] names)
     {
         var listener = new Listener();
-        return (listener, new FileListFilter(names.Select(F).ToArray(), listener, new Java.Lang.Object()));
+        return (listener, new FileListFilter(names.Select(Info).ToArray(), listener, new Java.Lang.Object()));
     }
 
     [Fact]

@@ -45,8 +45,6 @@ namespace Android.Runtime {
 		{
 			if ((transfer & JniHandleOwnership.TransferLocalRef) != 0)
 				DeleteLocalRef (value);
-			else if ((transfer & JniHandleOwnership.TransferGlobalRef) != 0)
-				DeleteGlobalRef (value);
 		}
 
 		public static void DeleteLocalRef (IntPtr jobject) => Jvm.DeleteLocalRef (jobject);
@@ -147,7 +145,7 @@ namespace Android.Runtime {
 		}
 
 		// Primitive arrays use the matching New/Get/Set…ArrayRegion calls; other element types
-		// are object arrays of strings or peers.
+		// are object arrays, each element converted as ToLocalElement does.
 		static int Primitive (Type t) =>
 			t == typeof (bool) ? 0 : t == typeof (byte) || t == typeof (sbyte) ? 1 : t == typeof (char) ? 2 : t == typeof (short) ? 3 :
 			t == typeof (int) ? 4 : t == typeof (long) ? 5 : t == typeof (float) ? 6 : t == typeof (double) ? 7 : -1;

@@ -37,11 +37,11 @@ namespace Java.Interop {
 		{
 			int slash = javaType.LastIndexOf ('/');
 			string package = slash < 0 ? "" : javaType.Substring (0, slash);
-			(string, Converter<string, Type>) [] found;
+			(string Package, Converter<string, Type> Lookup) [] found;
 			lock (packages)
 				found = packages.Where (p => p.Package == package).ToArray ();
 			foreach (var p in found) {
-				var t = p.Item2 (javaType);
+				var t = p.Lookup (javaType);
 				if (t != null)
 					return t;
 			}

@@ -50,10 +50,10 @@ namespace Java.Lang {
 		{
 			if (handle != IntPtr.Zero)
 				Android.Runtime.Runtime.RemovePeer (this, handle);
-			handle = (transfer & JniHandleOwnership.TransferGlobalRef) != 0 ? value : JNIEnv.NewGlobalRef (value);
+			handle = JNIEnv.NewGlobalRef (value);
 			if ((transfer & JniHandleOwnership.TransferLocalRef) != 0)
 				JNIEnv.DeleteLocalRef (value);
-			if (handle != IntPtr.Zero && (transfer & JniHandleOwnership.DoNotRegister) == 0)
+			if (handle != IntPtr.Zero)
 				Android.Runtime.Runtime.AddPeer (this);
 		}
 

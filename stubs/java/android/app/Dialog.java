@@ -1,11 +1,10 @@
-// Stand-in for Android's android.app.Dialog: nothing is drawn; it keeps the state its methods set.
+// Stand-in for android.app.Dialog: its content view is the view that has the focus.
 package android.app;
 
 import android.content.Context;
 import android.content.DialogInterface;
 import android.view.View;
 
-/** Stand-in for android.app.Dialog: its content view is the view that has the focus. */
 public class Dialog implements DialogInterface {
     View mContentView;
 

@@ -1,11 +1,10 @@
-// Stand-in for Android's android.content.Intent: its component, data and extras.
+// Stand-in for android.content.Intent: the component to start, its data and its extras.
 package android.content;
 
 import android.net.Uri;
 import android.os.Bundle;
 import android.os.Parcelable;
 
-/** Stand-in for android.content.Intent: the component to start, its data and its extras. */
 public class Intent {
     final ComponentName mComponent;
     Uri mData;

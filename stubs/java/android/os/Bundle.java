@@ -1,10 +1,9 @@
-// Stand-in for Android's android.os.Bundle: values kept by key.
+// Stand-in for android.os.Bundle: values kept by key in memory.
 package android.os;
 
 import java.util.ArrayList;
 import java.util.HashMap;
 
-/** Stand-in for android.os.Bundle: values kept by key in memory. */
 public final class Bundle {
     final HashMap<String, Object> mMap = new HashMap<>();
 

@@ -1,9 +1,8 @@
-// Stand-in for Android's android.widget.Button: nothing is drawn; it keeps the state its methods set.
+// Stand-in for android.widget.Button: performClick does nothing and returns false unless its owner overrides it (AlertDialog does).
 package android.widget;
 
 import android.content.Context;
 
-/** Stand-in for android.widget.Button: a click does nothing unless the button's owner gives it a job. */
 public class Button extends TextView {
     public Button(Context context) { super(context); }
 

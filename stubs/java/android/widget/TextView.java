@@ -1,10 +1,9 @@
-// Stand-in for Android's android.widget.TextView: nothing is drawn; it keeps the state its methods set.
+// Stand-in for android.widget.TextView: keeps its text.
 package android.widget;
 
 import android.content.Context;
 import android.view.View;
 
-/** Stand-in for android.widget.TextView: keeps its text. */
 public class TextView extends View {
     CharSequence mText = "";
 

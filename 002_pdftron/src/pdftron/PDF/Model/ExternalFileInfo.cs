@@ -34,19 +34,6 @@ namespace pdftron.PDF.Model
         {
         }
 
-        [Register(".ctor", "(Landroid/net/Uri;)V", "")]
-        public unsafe ExternalFileInfo(Android.Net.Uri p0) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            if (Handle != IntPtr.Zero)
-                return;
-            const string __id = "(Landroid/net/Uri;)V";
-            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-            __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : p0.Handle);
-            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), __args);
-            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
-        }
-
         public unsafe Android.Net.Uri Uri
         {
             [Register("getUri", "()Landroid/net/Uri;", "")]

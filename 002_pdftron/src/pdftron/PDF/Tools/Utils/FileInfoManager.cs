@@ -35,16 +35,6 @@ namespace pdftron.PDF.Tools.Utils
         {
         }
 
-        [Register(".ctor", "()V", "")]
-        public unsafe FileInfoManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            if (Handle != IntPtr.Zero)
-                return;
-            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
-        }
-
         [Register("addFile", "(Landroid/content/Context;Lcom/pdftron/pdf/model/FileInfo;)V", "")]
         public unsafe void AddFile(Android.Content.Context p0, FileInfo p1)
         {

@@ -1,4 +1,4 @@
-// Stand-in for Android's android.support.v7.app.AlertDialog: nothing is drawn; it keeps the state its methods set.
+// Stand-in for the support library's AlertDialog: a content view and buttons whose clicks call their listeners.
 package android.support.v7.app;
 
 import android.app.Dialog;
@@ -8,7 +8,6 @@ import android.view.View;
 import android.widget.Button;
 import java.util.HashMap;
 
-/** Stand-in for the support library's AlertDialog: a content view and buttons whose clicks call their listeners. */
 public class AlertDialog extends Dialog {
     final HashMap<Integer, Button> mButtons = new HashMap<>();
 

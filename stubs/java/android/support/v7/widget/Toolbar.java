@@ -1,4 +1,4 @@
-// Stand-in for Android's android.support.v7.widget.Toolbar: nothing is drawn; it keeps the state its methods set.
+// Stand-in for the support library's Toolbar: a title and a menu of items (kept in the order added).
 package android.support.v7.widget;
 
 import android.content.Context;
@@ -7,7 +7,6 @@ import android.view.MenuItem;
 import android.view.ViewGroup;
 import java.util.ArrayList;
 
-/** Stand-in for the support library's Toolbar: a title and a menu of items (kept in the order added). */
 public class Toolbar extends ViewGroup {
     public interface OnMenuItemClickListener {
         boolean onMenuItemClick(MenuItem item);

@@ -1,4 +1,4 @@
-// Stand-in for the bound Java library's com.pdftron.demo.app.SimpleReaderActivity, doing its work in memory from what it is handed.
+// Stand-in for the demo's SimpleReaderActivity: each open call starts this activity on the context.
 package com.pdftron.demo.app;
 
 import android.content.Context;
@@ -6,7 +6,6 @@ import android.net.Uri;
 import com.pdftron.pdf.config.ViewerConfig;
 import com.pdftron.pdf.controls.DocumentActivity;
 
-/** Stand-in for the demo's SimpleReaderActivity: each open call starts this activity on the context. */
 public class SimpleReaderActivity extends DocumentActivity {
     public static void open(Context c) { open(c, null); }
 

@@ -1,4 +1,4 @@
-// Stand-in for the bound Java library's com.pdftron.demo.browser.FilesComponent, doing its work in memory from what it is handed.
+// Stand-in for the demo's FilesComponent: keeps its view model's files in the comparator's order and its view mode.
 package com.pdftron.demo.browser;
 
 import android.arch.lifecycle.LifecycleObserver;
@@ -8,7 +8,6 @@ import java.util.Collections;
 import java.util.Comparator;
 import java.util.List;
 
-/** Stand-in for the demo's FilesComponent: keeps its view model's files in the comparator's order and its view mode. */
 public class FilesComponent implements LifecycleObserver {
     public enum UiUpdateEvent {
         EMPTY_LIST, FILTER_FINISHED, FILTER_NO_MATCHES, FILTER_STARTED, LOADING_ERRORED, LOADING_FINISHED,

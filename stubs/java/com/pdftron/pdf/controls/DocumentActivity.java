@@ -1,4 +1,4 @@
-// Stand-in for the bound Java library's com.pdftron.pdf.controls.DocumentActivity, doing its work in memory from what it is handed.
+// Stand-in for the viewer library's DocumentActivity: starts a reader activity for a document.
 package com.pdftron.pdf.controls;
 
 import android.content.Context;
@@ -6,7 +6,6 @@ import android.content.Intent;
 import android.net.Uri;
 import com.pdftron.pdf.config.ViewerConfig;
 
-/** Stand-in for the viewer library's DocumentActivity: starts a reader activity for a document. */
 public class DocumentActivity {
     public static final String EXTRA_FILE_RES_ID = "file_res_id";
     public static final String EXTRA_FILE_PASSWORD = "file_password";

@@ -1,9 +1,8 @@
-// Stand-in for the bound Java library's com.pdftron.pdf.model.ExternalFileInfo, doing its work in memory from what it is handed.
+// Stand-in for the viewer library's ExternalFileInfo: a file or folder known by its Uri.
 package com.pdftron.pdf.model;
 
 import android.net.Uri;
 
-/** Stand-in for the viewer library's ExternalFileInfo: a file or folder known by its Uri. */
 public class ExternalFileInfo {
     final Uri mUri;
 

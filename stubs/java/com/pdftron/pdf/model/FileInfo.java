@@ -1,9 +1,8 @@
-// Stand-in for the bound Java library's com.pdftron.pdf.model.FileInfo, doing its work in memory from what it is handed.
+// Stand-in for the viewer library's FileInfo: a local file and its type.
 package com.pdftron.pdf.model;
 
 import java.io.File;
 
-/** Stand-in for the viewer library's FileInfo: a local file and its type. */
 public class FileInfo {
     final int mType;
     final File mFile;

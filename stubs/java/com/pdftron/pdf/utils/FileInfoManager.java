@@ -1,4 +1,4 @@
-// Stand-in for the bound Java library's com.pdftron.pdf.utils.FileInfoManager, doing its work in memory from what it is handed.
+// Stand-in for the viewer library's FileInfoManager: a list of files (recent or favourite) kept in memory.
 package com.pdftron.pdf.utils;
 
 import android.content.Context;
@@ -6,7 +6,6 @@ import com.pdftron.pdf.model.FileInfo;
 import java.util.ArrayList;
 import java.util.List;
 
-/** Stand-in for the viewer library's FileInfoManager: a list of files (recent or favourite) kept in memory. */
 public class FileInfoManager {
     final ArrayList<FileInfo> mFiles = new ArrayList<>();
 
