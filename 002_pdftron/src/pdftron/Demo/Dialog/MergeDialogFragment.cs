@@ -15,9 +15,7 @@ using Android.Views;
 using Android.Support.V7.Widget;
 using Android.Graphics;
 using Android.Support.Design.Widget;
-using Exception = System.Exception;
 using Android.Runtime;
-using JavaIOException = Java.IO.IOException;
 
 namespace pdftron.Demo.Dialog
 {
@@ -141,7 +139,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return MergeDialogFragment._members.JniPeerType.PeerReference.Handle;
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
 
@@ -162,7 +160,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return MergeDialogFragment._members.JniPeerType.PeerReference.Handle;
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
 
@@ -170,7 +168,7 @@ namespace pdftron.Demo.Dialog
         {
             get
             {
-                return MergeDialogFragment._members.ManagedPeerType;
+                return _members.ManagedPeerType;
             }
         }
 
@@ -195,11 +193,11 @@ namespace pdftron.Demo.Dialog
             }
             // GetType() rather than the declared type lets a managed subclass be created as its
             // own Java type, so its overrides are reached from Java.
-            Java.Interop.JniObjectReference __r = MergeDialogFragment._members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             // FinishCreateInstance runs the Java no-argument constructor only after SetHandle, so
             // callbacks raised during construction already find this peer.
-            MergeDialogFragment._members.InstanceMethods.FinishCreateInstance("()V", this, null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
         private static Delegate cb_addInitialFiles_Ljava_util_ArrayList_Ljava_util_ArrayList_Ljava_util_ArrayList_;
@@ -249,7 +247,7 @@ namespace pdftron.Demo.Dialog
                 __args[2] = new Java.Interop.JniArgumentValue(native_p2);
                 // Invoked virtually, so a Java subclass override of addInitialFiles runs instead
                 // of the base method.
-                MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("addInitialFiles.(Ljava/util/ArrayList;Ljava/util/ArrayList;Ljava/util/ArrayList;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("addInitialFiles.(Ljava/util/ArrayList;Ljava/util/ArrayList;Ljava/util/ArrayList;)V", this, __args);
             }
             finally
             {
@@ -284,7 +282,7 @@ namespace pdftron.Demo.Dialog
         {
             Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
             __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;)Z", this, __args);
         }
 
         private static Delegate cb_canAddFile_Lcom_pdftron_pdf_model_FileInfo_Z;
@@ -320,7 +318,7 @@ namespace pdftron.Demo.Dialog
             Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
             __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
             __args[1] = new Java.Interop.JniArgumentValue(p1);
-            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;Z)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("canAddFile.(Lcom/pdftron/pdf/model/FileInfo;Z)Z", this, __args);
         }
 
         private static Delegate cb_handleAddDocument;
@@ -342,7 +340,7 @@ namespace pdftron.Demo.Dialog
         protected virtual unsafe void HandleAddDocument()
         {
             // No arguments, so a null argument pointer is passed.
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("handleAddDocument.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("handleAddDocument.()V", this, null);
         }
 
         private static Delegate cb_initParams_Lcom_pdftron_demo_dialog_MergeDialogFragment_MergeDialogFragmentListener_;
@@ -373,7 +371,7 @@ namespace pdftron.Demo.Dialog
         {
             Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
             __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("initParams.(Lcom/pdftron/demo/dialog/MergeDialogFragment$MergeDialogFragmentListener;)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("initParams.(Lcom/pdftron/demo/dialog/MergeDialogFragment$MergeDialogFragmentListener;)V", this, __args);
         }
 
         /// <summary>
@@ -390,7 +388,7 @@ namespace pdftron.Demo.Dialog
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
                 __args[0] = new Java.Interop.JniArgumentValue(native_p0);
                 __args[1] = new Java.Interop.JniArgumentValue(p1);
-                Java.Interop.JniObjectReference __rm = MergeDialogFragment._members.StaticMethods.InvokeObjectMethod("newInstance.(Ljava/util/ArrayList;I)Lcom/pdftron/demo/dialog/MergeDialogFragment;", __args);
+                Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("newInstance.(Ljava/util/ArrayList;I)Lcom/pdftron/demo/dialog/MergeDialogFragment;", __args);
                 // The returned local reference is handed to the wrapper with TransferLocalRef, so
                 // only the list handle is deleted in finally.
                 return Java.Lang.Object.GetObject<MergeDialogFragment>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -421,7 +419,7 @@ namespace pdftron.Demo.Dialog
         [Register("onFilesReordered", "()V", "GetOnFilesReorderedHandler")]
         public virtual unsafe void OnFilesReordered()
         {
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onFilesReordered.()V", this, null);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onFilesReordered.()V", this, null);
         }
 
         private static Delegate cb_onFilterResultsPublished_I;
@@ -444,7 +442,7 @@ namespace pdftron.Demo.Dialog
         {
             Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
             __args[0] = new Java.Interop.JniArgumentValue(p0);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onFilterResultsPublished.(I)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onFilterResultsPublished.(I)V", this, __args);
         }
 
         private static Delegate cb_onMenuItemClick_Landroid_view_MenuItem_;
@@ -474,7 +472,7 @@ namespace pdftron.Demo.Dialog
             __args[0] = new Java.Interop.JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
             // The menu item's Java handle is passed directly. The return value is Java's answer to
             // whether the click was consumed.
-            return MergeDialogFragment._members.InstanceMethods.InvokeVirtualBooleanMethod("onMenuItemClick.(Landroid/view/MenuItem;)Z", this, __args);
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod("onMenuItemClick.(Landroid/view/MenuItem;)Z", this, __args);
         }
 
         private static Delegate cb_onMultipleFilesSelected_ILjava_util_ArrayList_;
@@ -511,7 +509,7 @@ namespace pdftron.Demo.Dialog
                 Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
                 __args[0] = new Java.Interop.JniArgumentValue(p0);
                 __args[1] = new Java.Interop.JniArgumentValue(native_p1);
-                MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onMultipleFilesSelected.(ILjava/util/ArrayList;)V", this, __args);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onMultipleFilesSelected.(ILjava/util/ArrayList;)V", this, __args);
             }
             finally
             {
@@ -539,7 +537,7 @@ namespace pdftron.Demo.Dialog
         {
             Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
             __args[0] = new Java.Interop.JniArgumentValue(p0);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("onShowFileInfo.(I)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("onShowFileInfo.(I)V", this, __args);
         }
 
         private static Delegate cb_updateSpanCount_I;
@@ -562,7 +560,7 @@ namespace pdftron.Demo.Dialog
         {
             Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
             __args[0] = new Java.Interop.JniArgumentValue(p0);
-            MergeDialogFragment._members.InstanceMethods.InvokeVirtualVoidMethod("updateSpanCount.(I)V", this, __args);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("updateSpanCount.(I)V", this, __args);
         }
 
         /// <summary>
