@@ -81,8 +81,10 @@ namespace Java.Interop {
 				// Java override of a base class's method there is the one called.
 				mode = 1;
 				klass = ((Java.Lang.Object) self).__ThresholdClass;
-				int dot = id.IndexOf ('.');
-				mid = Jvm.MethodId (klass, id.Substring (0, dot), id.Substring (dot + 1));
+				if (klass != m.Class) {
+					int dot = id.IndexOf ('.');
+					mid = Jvm.MethodId (klass, id.Substring (0, dot), id.Substring (dot + 1));
+				}
 			}
 			return Jvm.Call (ret, mode, JniPeerMembers.Handle (self), klass, mid, args);
 		}
