@@ -96,12 +96,17 @@ namespace Android.Runtime {
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (kls, name, signature);
 
-		// The JNI name of the object's class, e.g. "java/lang/String".
+		// The JNI name of a class, e.g. "java/lang/String".
+		internal static string GetClassName (IntPtr klass)
+		{
+			return GetString (Jvm.CallObject (klass, "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
+		}
+
 		public static string GetClassNameFromInstance (IntPtr jobject)
 		{
 			IntPtr k = GetObjectClass (jobject);
 			try {
-				return GetString (Jvm.CallObject (k, "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
+				return GetClassName (k);
 			} finally {
 				DeleteLocalRef (k);
 			}

@@ -9,12 +9,10 @@ namespace Android.Runtime {
 
 	public class JavaList : ArrayList {
 		// Creates a Java object of class name with its no-argument constructor (a new local reference).
-		internal static unsafe IntPtr New (string name)
+		internal static IntPtr New (string name)
 		{
-			IntPtr k = Jvm.FindClass (name);
-			IntPtr o = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, Java.Interop.JniArgumentValue*, IntPtr>) Jvm.Fn (30)) (Jvm.Env, k, Jvm.MethodId (k, "<init>", "()V"), null);
-			Jvm.DeleteLocalRef (k);
-			Jvm.Check ();
+			IntPtr o = JNIEnv.StartCreateInstance (name, "()V");
+			JNIEnv.FinishCreateInstance (o, "()V");
 			return o;
 		}
 
@@ -24,13 +22,11 @@ namespace Android.Runtime {
 			var args = stackalloc Java.Interop.JniArgumentValue [values.Length];
 			for (int i = 0; i < values.Length; i++)
 				args [i] = new Java.Interop.JniArgumentValue (JNIEnv.ToLocalElement (values [i]));
-			IntPtr k = JNIEnv.GetObjectClass (self);
 			try {
-				var r = Jvm.Call (sig [sig.Length - 1] == 'Z' ? 'Z' : 'L', 0, self, IntPtr.Zero, Jvm.MethodId (k, name, sig), args);
+				var r = Jvm.CallMethod (sig [sig.Length - 1] == 'Z' ? 'Z' : 'L', self, name, sig, args);
 				if (sig [sig.Length - 1] == ';')
 					JNIEnv.DeleteLocalRef (r.l);
 			} finally {
-				JNIEnv.DeleteLocalRef (k);
 				for (int i = 0; i < values.Length; i++)
 					JNIEnv.DeleteLocalRef (args [i].l);
 			}

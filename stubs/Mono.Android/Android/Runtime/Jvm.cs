@@ -151,13 +151,18 @@ namespace Android.Runtime {
 		public static IntPtr MethodId (IntPtr klass, string name, string sig) => MemberId (33, klass, name, sig);
 		public static IntPtr StaticMethodId (IntPtr klass, string name, string sig) => MemberId (113, klass, name, sig);
 
-		public static IntPtr CallObject (IntPtr self, string name, string sig, JniArgumentValue* args = null)
+		// Calls self's method name.sig virtually, looked up on self's class.
+		public static JniArgumentValue CallMethod (char ret, IntPtr self, string name, string sig, JniArgumentValue* args = null)
 		{
 			IntPtr k = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (31)) (Env, self);
-			IntPtr m = MethodId (k, name, sig);
-			DeleteLocalRef (k);
-			return Call ('L', 0, self, IntPtr.Zero, m, args).l;
+			try {
+				return Call (ret, 0, self, IntPtr.Zero, MethodId (k, name, sig), args);
+			} finally {
+				DeleteLocalRef (k);
+			}
 		}
+
+		public static IntPtr CallObject (IntPtr self, string name, string sig) => CallMethod ('L', self, name, sig).l;
 
 		// Calls a method: mode 0 virtual, 1 nonvirtual, 2 static. The return type is the
 		// signature's letter (V Z B C S I J F D, L for objects and arrays).

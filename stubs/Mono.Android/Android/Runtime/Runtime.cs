@@ -162,8 +162,7 @@ namespace Android.Runtime {
 		{
 			IntPtr k = JNIEnv.GetObjectClass (handle);
 			while (k != IntPtr.Zero) {
-				string name = JNIEnv.GetString (Jvm.CallObject (k, "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
-				var t = TypeManager.Lookup (name);
+				var t = TypeManager.Lookup (JNIEnv.GetClassName (k));
 				if (t != null && wanted.IsAssignableFrom (t) && !t.IsInterface && !t.IsAbstract) {
 					Jvm.DeleteLocalRef (k);
 					return t;
@@ -311,9 +310,7 @@ namespace Android.Runtime {
 		static object Unbox (IntPtr boxed, Type type)
 		{
 			var b = boxes [type];
-			IntPtr k = JNIEnv.GetObjectClass (boxed);
-			var v = Jvm.Call (b.Sig [0], 0, boxed, IntPtr.Zero, Jvm.MethodId (k, b.Getter, "()" + b.Sig), null);
-			Jvm.DeleteLocalRef (k);
+			var v = Jvm.CallMethod (b.Sig [0], boxed, b.Getter, "()" + b.Sig);
 			return b.Sig [0] switch {
 				'Z' => v.b != 0, 'B' => (sbyte) v.b, 'C' => (char) v.s, 'S' => v.s,
 				'I' => v.i, 'J' => v.j, 'F' => v.f, _ => (object) v.d,

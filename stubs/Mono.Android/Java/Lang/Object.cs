@@ -67,7 +67,7 @@ namespace Java.Lang {
 			return GetObject<T> (handle, transfer);
 		}
 
-		public override unsafe string ToString ()
+		public override string ToString ()
 		{
 			return JNIEnv.GetString (Jvm.CallObject (handle, "toString", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
 		}
@@ -78,18 +78,12 @@ namespace Java.Lang {
 				return false;
 			var a = stackalloc JniArgumentValue [1];
 			a [0] = new JniArgumentValue (other.Handle);
-			IntPtr k = JNIEnv.GetObjectClass (handle);
-			bool r = Jvm.Call ('Z', 0, handle, IntPtr.Zero, Jvm.MethodId (k, "equals", "(Ljava/lang/Object;)Z"), a).b != 0;
-			JNIEnv.DeleteLocalRef (k);
-			return r;
+			return Jvm.CallMethod ('Z', handle, "equals", "(Ljava/lang/Object;)Z", a).b != 0;
 		}
 
 		public override unsafe int GetHashCode ()
 		{
-			IntPtr k = JNIEnv.GetObjectClass (handle);
-			int r = Jvm.Call ('I', 0, handle, IntPtr.Zero, Jvm.MethodId (k, "hashCode", "()I"), null).i;
-			JNIEnv.DeleteLocalRef (k);
-			return r;
+			return Jvm.CallMethod ('I', handle, "hashCode", "()I").i;
 		}
 
 		public void Dispose ()
