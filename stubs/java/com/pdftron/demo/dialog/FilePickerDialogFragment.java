@@ -194,8 +194,9 @@ public class FilePickerDialogFragment extends DialogFragment implements Toolbar.
     }
 
     protected void saveLastAccessLocation(boolean forFolders, int viewMode, String location) {
-        sLastViewMode[forFolders ? DIALOG_MODE_FOLDERS : DIALOG_MODE_FILES] = viewMode;
-        sLastLocation[forFolders ? DIALOG_MODE_FOLDERS : DIALOG_MODE_FILES] = location;
+        int kind = forFolders ? DIALOG_MODE_FOLDERS : DIALOG_MODE_FILES;
+        sLastViewMode[kind] = viewMode;
+        sLastLocation[kind] = location;
     }
 
     public void setSingleFileListener(SingleFileListener listener) { mSingleFileListener = listener; }
@@ -333,7 +334,7 @@ public class FilePickerDialogFragment extends DialogFragment implements Toolbar.
     }
 
     protected void adjustItemChoices(int position, FileInfo file) {
-        if (!mSelectedFiles.removeIf(o -> o instanceof FileInfo && ((FileInfo) o).getAbsolutePath().equals(file.getAbsolutePath()))) {
+        if (!mSelectedFiles.removeIf(o -> samePath(o, file))) {
             if (mMultipleFilesListener == null)
                 mSelectedFiles.clear();
             mSelectedFiles.add(file);
@@ -351,12 +352,17 @@ public class FilePickerDialogFragment extends DialogFragment implements Toolbar.
         remakeExternalItemChoices(mExternalFileList);
     }
 
+    // A chosen file is known by its path, whichever FileInfo stands for it.
+    static boolean samePath(Object o, FileInfo file) {
+        return o instanceof FileInfo && ((FileInfo) o).getAbsolutePath().equals(file.getAbsolutePath());
+    }
+
     // The listed files that are chosen (matched by path).
     protected void remakeItemChoices(ArrayList<FileInfo> files) {
         mFileInfoSelectedList.clear();
         for (FileInfo f : files)
             for (Object o : mSelectedFiles)
-                if (o instanceof FileInfo && ((FileInfo) o).getAbsolutePath().equals(f.getAbsolutePath()))
+                if (samePath(o, f))
                     mFileInfoSelectedList.add(f);
     }
 

@@ -96,7 +96,7 @@ public class MergeDialogFragment extends DialogFragment implements Toolbar.OnMen
             return false;
         if (checkRepeat)
             for (FileInfo f : mFileList)
-                if (f.getAbsolutePath().equals(file.getAbsolutePath()))
+                if (FilePickerDialogFragment.samePath(f, file))
                     return false;
         return true;
     }
